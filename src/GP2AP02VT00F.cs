@@ -8,6 +8,15 @@ using System.Threading;
 
 namespace SerialCom_Test
 {
+    /// <summary>
+    /// Index of the SRAM grids handed to InitRegMap.
+    /// </summary>
+    public enum Memory
+    {
+        Return = 0,
+        Reference = 1
+    }
+
     // GP2AP02VT00F GP2AP03VT00F共通クラス
     public class GP2AP02VT00F : SensorBased
     {

@@ -6,6 +6,16 @@ using System.Threading.Tasks;
 namespace SerialCom_Test
 {
     public delegate void DelegateI2CErrorEvent();
+
+    /// <summary>
+    /// I2CSend's mode: which completion flag a command clears before it is sent.
+    /// </summary>
+    public static class TransferType
+    {
+        public const int Write = 0;
+        public const int Read = 1;
+    }
+
     /// <summary>
     /// Wraps the serial link with text commands: a leading digit selects the operation, 'h' ends a
     /// hex field, and the reply is read back from SerialCom.ReadData.

@@ -4,7 +4,6 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
-using RS_485_Communication_Example;
 
 namespace SerialCom_Test
 {

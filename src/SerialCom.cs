@@ -8,7 +8,6 @@ using System.Collections.Generic;
 namespace SerialCom_Test
 {
     public delegate void DelegateRcvEvent(string data);
-    public delegate void DelegateI2CErrorEvent();
     public delegate void DelegateOutputEvent();
     public delegate void DelegateAppErrorEvent(AppErrorHandler error, params Exception[] ex);
 
