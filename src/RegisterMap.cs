@@ -299,7 +299,7 @@ namespace SerialCom_Test
                     }
                 }).Wait();
 
-                for (int i = 79; i < 79 + 8; i++)
+                for (int i = 80; i < 80 + 8; i++)
                 {
                     Map.Rows[i].Cells[10].Value = "0x" + DataQueue.Dequeue();
                 }

@@ -23,5 +23,45 @@ namespace SerialCom_Test.Tests
             Assert.Equal("0x00", rows[1][1]);
             File.Delete(path);
         }
+
+        [Fact]
+        public void HeaderIsWrittenOnlyIntoAnEmptyFile()
+        {
+            string path = Path.GetTempFileName();
+            File.WriteAllText(path, "Range1,ERROR,\r\n");
+            StreamWriter sw = null;
+            Assert.True(CSV.SeqSaveFileHeader(path, true, new List<string> { "Range1", "ERROR" }, ref sw));
+            sw.Close();
+            Assert.Single(File.ReadAllLines(path));
+            File.Delete(path);
+        }
+
+        [Fact]
+        public void DictionaryReaderUpdatesOnlyKnownKeysAndFailsOnBadNumbers()
+        {
+            string path = Path.GetTempFileName();
+            File.WriteAllText(path, "HTH,120\r\nUNKNOWN,5\r\n");
+            var dic = new Dictionary<string, double> { { "HTH", 0 }, { "LTH", 7 } };
+            Assert.True(CSV.ReadFile(path, ref dic));
+            Assert.Equal(120, dic["HTH"]);
+            Assert.Equal(7, dic["LTH"]);
+            Assert.False(dic.ContainsKey("UNKNOWN"));
+
+            File.WriteAllText(path, "HTH,abc\r\n");
+            Assert.False(CSV.ReadFile(path, ref dic));
+            Assert.False(CSV.ReadFile(path + ".missing", ref dic));
+            File.Delete(path);
+        }
+
+        [Fact]
+        public void ListReaderFlattensRows()
+        {
+            string path = Path.GetTempFileName();
+            File.WriteAllText(path, "0x00,REG_00H\r\n0x01,REG_01H\r\n");
+            var list = new List<string>();
+            Assert.True(CSV.ReadFile(path, ref list));
+            Assert.Equal(new[] { "0x00", "REG_00H", "0x01", "REG_01H" }, list);
+            File.Delete(path);
+        }
     }
 }
