@@ -598,6 +598,146 @@ namespace SerialCom_Test
         public TextBoxSet XTalkErrTH_TextBoxSet;
         public TextBoxSet CsvNum_TextBoxSet;
         #endregion
+
+        #region コンストラクタ
+        /// <summary>GP2AP02VT00Fのコンストラクタ（測定基板用）
+        /// </summary>
+        /// <param name="I2C_Ins">I2Cのインスタンス</param>
+        /// <param name="displayEvent">表示イベント</param>
+        /// <param name="RcvEvent">データ受信イベント</param>
+        /// <param name="appErrorEvent">アプリケーションエラーイベント</param>
+        public GP2AP02VT00F(I2C I2C_Ins, DelegateOutputEvent displayEvent, DelegateRcvEvent RcvEvent, DelegateAppErrorEvent appErrorEvent)
+            : base(I2C_Ins, displayEvent, RcvEvent, appErrorEvent)
+        {
+            InitSettings();
+        }
+
+        /// <summary>GP2AP02VT00Fのコンストラクタ（基板なしの再演算用）
+        /// </summary>
+        /// <param name="rcvEvent">データ受信イベント</param>
+        /// <param name="display">表示イベント</param>
+        public GP2AP02VT00F(DelegateRcvEvent rcvEvent, DelegateOutputEvent display)
+            : base(display, rcvEvent)
+        {
+            InitSettings();
+        }
+
+        /// <summary>
+        /// Creates the settings both constructors share. Each combo's values are the bits its
+        /// register write ORs in, and each start value is the default for distance mode at normal
+        /// speed (REG_xxH_SETTING where the class has one).
+        /// </summary>
+        private void InitSettings()
+        {
+            // 00h: ACTIVE starts a measurement, SHUTDOWN stops it. 01h takes the software reset.
+            OnSensorAddrValue = new int[] { REG_00H, ACTIVE };
+            OffSensorAddrValue = new int[] { REG_00H, SHUTDOWN };
+            SoftwareResetAddrValue = new int[] { REG_01H, SOFTWARE_RESET };
+            // The slave-address trim sets 0x31-0x3F through the low digit of 50h, which is 0 by
+            // default (REG_50H_DEFAULT).
+            SlaveAddress = 0x30;
+
+            // 02h: PIN3 bit 7, PIN2 bit 6, INT content bits 5-2, INT type bit 1
+            PIN3 = new ComboValuesIndex(0, Pair("POLAR0", POLAR_GPIO_0), Pair("POLAR1", POLAR_GPIO_1));
+            PIN2_Combo = new ComboValuesIndex(0, Pair("Disable", EXTPIN_DISABLE), Pair("Enable", EXTPIN_ENABLE));
+            PIN1PIN0_Combo = new ComboValuesIndex(0, Pair("PS", OUTPUT_FLAG_PS), Pair("Everytime", OUTPUT_FLAG_EVERYTIME),
+                Pair("All", OUTPUT_FLAG_ALL), Pair("Window", OUTPUT_FLAG_WINDOW));
+            INTTYPE_Combo = new ComboValuesIndex(0, Pair("Level", INTTYPE_LEVEL), Pair("Pulse", INTTYPE_PULSE));
+            // 03h bits 7-5
+            Persistence_Combo = new ComboValuesIndex(0, Pair("1", PERSISTENCE1), Pair("2", PERSISTENCE2), Pair("3", PERSISTENCE3),
+                Pair("4", PERSISTENCE4), Pair("5", PERSISTENCE5), Pair("6", PERSISTENCE6), Pair("7", PERSISTENCE7), Pair("8", PERSISTENCE8));
+            // 04h: intermittent time bits 7-4, drive current bits 3-0 (index = code)
+            Intermittent_Combo = new ComboValuesIndex(0, Pair("0ms", INTERMITTENT0M), Pair("1ms", INTERMITTENT1M), Pair("2ms", INTERMITTENT2M),
+                Pair("3ms", INTERMITTENT3M), Pair("4ms", INTERMITTENT4M), Pair("43ms", INTERMITTENT43M), Pair("86ms", INTERMITTENT86M),
+                Pair("172ms", INTERMITTENT172M), Pair("270ms", INTERMITTENT270M), Pair("345ms", INTERMITTENT345M), Pair("430ms", INTERMITTENT430M),
+                Pair("516ms", INTERMITTENT516M), Pair("600ms", INTERMITTENT600M), Pair("690ms", INTERMITTENT690M), Pair("775ms", INTERMITTENT775M),
+                Pair("860ms", INTERMITTENT860M));
+            KeyValuePair<string, int>[] drive = { Pair("0x00", 0x00), Pair("0x01", 0x01), Pair("0x02", 0x02), Pair("0x03", 0x03),
+                Pair("19mA", IDRV19MA), Pair("23mA", IDRV23MA), Pair("27mA", IDRV27MA), Pair("31mA", IDRV31MA), Pair("35mA", IDRV35MA),
+                Pair("39mA", IDRV39MA), Pair("43mA", IDRV43MA), Pair("47mA", IDRV47MA), Pair("51mA", IDRV51MA), Pair("55mA", IDRV55MA),
+                Pair("59mA", IDRV59MA), Pair("64mA", IDRV64MA) };
+            VcselCurrent_Combo = new ComboValuesIndex(15, drive);
+            // 05h
+            VcselBiasCurrent_Combo = new ComboValuesIndex(BIAS_SETTING, Codes(16, 0));
+            // 06h: pre-pulse current bits 7-4 (same codes as 04h), VHV control bit 3, cycle bits 2-0
+            VcselCurrentPre_Combo = new ComboValuesIndex(15, drive.Select(p => Pair(p.Key, p.Value << 4)).ToArray());
+            VhvCtl_Combo = new ComboValuesIndex(VHV_AUTO_06h, Pair("AUTO", 0x00), Pair("MANUAL", 0x08));
+            KeyValuePair<string, int>[] time = { Pair("8ms", MEAS_TIME8M), Pair("9ms", MEAS_TIME9M), Pair("11ms", MEAS_TIME11M),
+                Pair("14ms", MEAS_TIME14M), Pair("18ms", MEAS_TIME18M) };
+            Cycle_Combo = new ComboValuesIndex(MEAS_TIME14M, time);
+            // 28h (REG_28H_SETTING): PLL adjust bits 7-6, then one bit each down to bit 0
+            PllAdj_Combo = new ComboValuesIndex(0, Codes(4, 6));
+            FreqWAF_Combo = new ComboValuesIndex(0, Pair("0", 0x00), Pair("1", 0x20));
+            VCOALLCON_Combo = new ComboValuesIndex(0, Pair("OFF", 0x00), Pair("ON", 0x10));
+            TDC1Mode_Combo = new ComboValuesIndex(0, Pair("OFF", 0x00), Pair("ON", 0x08));
+            DoubleCountTrim_Combo = new ComboValuesIndex(1, Pair("OFF", 0x00), Pair("ON", 0x04));
+            AutoOffset_Combo = new ComboValuesIndex(0, Pair("OFF", 0x00), Pair("ON", 0x02));
+            AutoXTalkCalib_Combo = new ComboValuesIndex(0, Pair("OFF", 0x00), Pair("ON", 0x01));
+            // 29h bit 7 (ADJOFFSET below it)
+            X2Mode_Combo = new ComboValuesIndex(0, Pair("OFF", 0x00), Pair("ON", 0x80));
+            // 2Bh
+            MeasurementTime_Combo = new ComboValuesIndex(MEAS_TIME14M, time);
+            // Set by ModeValueSet only (7 distance, 5 PS)
+            VEX_Combo = new ComboValuesIndex(7, Codes(8, 0));
+            // 4Dh: OS_PW bits 7-5, IDRVC bits 4-3 (IRDR_IDLE bits 2-0)
+            OsPw_Combo = new ComboValuesIndex(0, Codes(8, 5));
+            IDRVC_Combo = new ComboValuesIndex(0, Codes(4, 3));
+            // 45h (0x44 during offset calibration)
+            PANEL_Combo = new ComboValuesIndex(0, Pair("0x20", REG_45H_SETTING), Pair("0x44", 0x44));
+            MeasurementMode_Combo = new ComboValuesIndex(DISTANCE, Pair("DISTANCE", DISTANCE), Pair("PS", PS));
+            MeasurementSpeedMode_Combo = new ComboValuesIndex(NORMAL_MODE, Pair("NORMAL", NORMAL_MODE), Pair("FAST", FAST_MODE));
+            // 47h bits 1-0 (WAF_NMODE bit 5)
+            GPIOSetting_Combo = new ComboValuesIndex(0, Pair("00:Reverse", 0x00), Pair("01:NoReverse", 0x01), Pair("10", 0x02), Pair("11", 0x03));
+
+            // Thresholds 08h-0Bh go through Convert.ToInt16; the other registers are one byte.
+            HTH_Numeric = new NumericIns { Maximum = short.MaxValue, Value = RANGE_HTH };
+            LTH_Numeric = new NumericIns { Maximum = short.MaxValue, Value = RANGE_LTH };
+            Hysteresis_Numeric = new NumericIns { Maximum = 0xFF, Value = RANGE_HYSTERESIS };
+            FT_Numeric = new NumericIns { Maximum = 0xFF, Value = REG_0DH_SETTING };
+            XFT_Numeric = new NumericIns { Maximum = 0xFF, Value = REG_0EH_SETTING };
+            WAFTH_Numeric = new NumericIns { Maximum = 0xFF, Value = REG_12H_SETTING };
+            SNTH_Numeric = new NumericIns { Maximum = 0xFF, Value = REG_13H_SETTING };
+            SignalTH_Numeric = new NumericIns { Maximum = 0xFF, Value = REG_14H_SETTING_D };
+            // 15h holds the threshold / 5
+            TwoPeakTH_Numeric = new NumericIns { Maximum = 0xFF * 5, Increment = 5, Value = REG_15H_SETTING * 5 };
+            // 1Ah-1Dh hold two adjustments / 10, one per nibble
+            XTalkRefAdj1_Numeric = new NumericIns { Maximum = 150, Increment = 10, Value = (REG_1AH_SETTING & 0x0F) * 10 };
+            XTalkRefAdj2_Numeric = new NumericIns { Maximum = 150, Increment = 10, Value = (REG_1AH_SETTING >> 4) * 10 };
+            XTalkRefAdj3_Numeric = new NumericIns { Maximum = 150, Increment = 10, Value = (REG_1BH_SETTING & 0x0F) * 10 };
+            XTalkRefAdj4_Numeric = new NumericIns { Maximum = 150, Increment = 10, Value = (REG_1BH_SETTING >> 4) * 10 };
+            XTalkRefAdjWAF1_Numeric = new NumericIns { Maximum = 150, Increment = 10, Value = (REG_1CH_SETTING & 0x0F) * 10 };
+            XTalkRefAdjWAF2_Numeric = new NumericIns { Maximum = 150, Increment = 10, Value = (REG_1CH_SETTING >> 4) * 10 };
+            XTalkRefAdjWAF3_Numeric = new NumericIns { Maximum = 150, Increment = 10, Value = (REG_1DH_SETTING & 0x0F) * 10 };
+            XTalkRefAdjWAF4_Numeric = new NumericIns { Maximum = 150, Increment = 10, Value = (REG_1DH_SETTING >> 4) * 10 };
+            AdjOffset_Numeric = new NumericIns { Maximum = 0x7F, Value = REG_29H_SETTING };
+            OffsetCNT_Numeric = new NumericIns { Maximum = 0x7F, Value = REG_2AH_SETTING };
+            VSPAD_Numeric = new NumericIns { Maximum = 0xFF, Hexadecimal = true };
+            VS1_Numeric = new NumericIns { Maximum = 0xFF, Hexadecimal = true };
+
+            // 11h and 1Fh are 8-bit floats; the boxes show them as numbers.
+            HSIG_TextBoxSet = new TextBoxSet(FloatingToDec(REG_11H_SETTING, 8).ToString());
+            XTalkErrTH_TextBoxSet = new TextBoxSet(FloatingToDec(REG_1FH_SETTING, 8).ToString());
+            // A 14-bit float code in hex
+            XTalkRefRate_TextBoxSet = new TextBoxSet("0");
+            // CSV rows to record
+            CsvNum_TextBoxSet = new TextBoxSet("100");
+
+            InitSRAMList();
+        }
+
+        private static KeyValuePair<string, int> Pair(string name, int value)
+        {
+            return new KeyValuePair<string, int>(name, value);
+        }
+
+        /// <summary>
+        /// Codes 0..count-1 named by number, shifted into their bit field.
+        /// </summary>
+        private static KeyValuePair<string, int>[] Codes(int count, int shift)
+        {
+            return Enumerable.Range(0, count).Select(i => Pair(i.ToString(), i << shift)).ToArray();
+        }
+        #endregion
         public class ComboValuesIndex
         {
             int SIndex = 0;
