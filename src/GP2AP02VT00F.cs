@@ -713,6 +713,11 @@ namespace SerialCom_Test
             OffsetCNT_Numeric = new NumericIns { Maximum = 0x7F, Value = REG_2AH_SETTING };
             VSPAD_Numeric = new NumericIns { Maximum = 0xFF, Hexadecimal = true };
             VS1_Numeric = new NumericIns { Maximum = 0xFF, Hexadecimal = true };
+            // 50h-53h trim bytes
+            Regi50hTrim0_Numeric = new NumericIns { Maximum = 0xFF, Hexadecimal = true, Value = REG_50H_DEFAULT };
+            Regi51hTrim1_Numeric = new NumericIns { Maximum = 0xFF, Hexadecimal = true };
+            Regi52hTrim2_Numeric = new NumericIns { Maximum = 0xFF, Hexadecimal = true };
+            Regi53hTrim3_Numeric = new NumericIns { Maximum = 0xFF, Hexadecimal = true };
 
             // 11h and 1Fh are 8-bit floats; the boxes show them as numbers.
             HSIG_TextBoxSet = new TextBoxSet(FloatingToDec(REG_11H_SETTING, 8).ToString());
@@ -723,6 +728,12 @@ namespace SerialCom_Test
             CsvNum_TextBoxSet = new TextBoxSet("100");
 
             InitSRAMList();
+
+            // VHV for each 6-bit 4Ah code, as GetRegiData reads it (code x 0.2 + 15 V)
+            for (int code = 0; code < 64; code++)
+            {
+                VHVES1List.Add(code * 0.2 + 15);
+            }
         }
 
         private static KeyValuePair<string, int> Pair(string name, int value)

@@ -559,6 +559,10 @@ namespace SerialCom_Test
             Sensor1.XTalkRefAdjWAF2_Numeric.Input2NumericUpDown(XTalkRefAdjWAF2_Numeric);
             Sensor1.XTalkRefAdjWAF3_Numeric.Input2NumericUpDown(XTalkRefAdjWAF3_Numeric);
             Sensor1.XTalkRefAdjWAF4_Numeric.Input2NumericUpDown(XTalkRefAdjWAF4_Numeric);
+            Sensor1.Regi50hTrim0_Numeric.Input2NumericUpDown(Regi50hTrim0_Numeric);
+            Sensor1.Regi51hTrim1_Numeric.Input2NumericUpDown(Regi51hTrim1_Numeric);
+            Sensor1.Regi52hTrim2_Numeric.Input2NumericUpDown(Regi52hTrim2_Numeric);
+            Sensor1.Regi53hTrim3_Numeric.Input2NumericUpDown(Regi53hTrim3_Numeric);
             #endregion
             #region TextBox
             Sensor1.HSIG_TextBoxSet.Input2TextBox(HSIG_TextBoxSet);

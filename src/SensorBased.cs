@@ -263,6 +263,7 @@ namespace SerialCom_Test
 
             // アドレス設定
             tempString = "9" + I2C.Int2string(SlaveAddress, 16) + "h";
+            I2C.Send(tempString);
 
             tempString = "413";
             I2C.Send(tempString);
