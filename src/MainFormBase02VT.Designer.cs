@@ -1187,8 +1187,6 @@ namespace SerialCom_Test
             // 
             // MainFormBase02VT
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(13F, 24F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(2054, 896);
             this.Controls.Add(this.TabControlMain);
             this.Controls.Add(this.menuStrip1);

@@ -476,6 +476,7 @@ namespace SerialCom_Test
 			int triming = (0 << 3) | (Regi51hTrim1 & 0x7);
 			I2C.I2CWrite(0x51, triming);
 			I2C.I2CWrite(0x50, Regi50hTrim0);
+			Sensor1.GetDataAverageForCalibration(Convert.ToInt32(PllCount.Text), ref Sensor1.AveRange1, ref Sensor1.AveRange1WAF);
 			double AVERange1 = Sensor1.AveListRange1.Average();
 			Sensor1.OffSensor();
 			return AVERange1;
@@ -521,7 +522,7 @@ namespace SerialCom_Test
 			I2C.I2CWrite(0x51, 0x00);
 			int measureCount = Convert.ToInt32(TrimOffsetCount.Text);
 			Sensor1.OnSensor();
-			Sensor1.OffSensor();
+			Sensor1.GetDataAverageForCalibration(measureCount, ref Sensor1.AveRange1, ref Sensor1.AveRange1WAF);
 			int Range1AVE = (int)Math.Round(Sensor1.AveRange1, MidpointRounding.AwayFromZero);
 			int Range1WAFAVE = (int)Math.Round(Sensor1.AveRange1WAF, MidpointRounding.AwayFromZero);
 			Sensor1.OffSensor();
@@ -546,6 +547,7 @@ namespace SerialCom_Test
 			I2C.I2CWrite(0x52, Offset2);
 			I2C.I2CWrite(0x53, OffsetWAF2);
 			Sensor1.OnSensor();
+			Sensor1.GetDataAverageForCalibration(measureCount, ref Sensor1.AveRange1, ref Sensor1.AveRange1WAF);
 			Regi52hTrim2_Numeric.Value = Offset2;
 			Regi53hTrim3_Numeric.Value = OffsetWAF2;
 			Sensor1.OffSensor();
