@@ -168,7 +168,7 @@ namespace SerialCom_Test
             if (SerialCom.SerialPort1.IsOpen)
             {
                 // Discards stale bytes so the reply read afterwards belongs to this command.
-                SerialCom.SerialPort1.ReadExisting();
+                SerialCom.SerialPort1.DiscardInBuffer();
                 if (mode == 0)
                     SerialCom.FlagDataWrite = false;
                 if (mode == 1)

@@ -142,7 +142,10 @@ namespace SerialCom_Test
                 SerialPort1.StopBits = StopBits.One;
                 SerialPort1.Handshake = Handshake.None;
                 SerialPort1.Encoding = Encoding.UTF8;
-                SerialPort1.DiscardNull = true;
+                // Mono's SerialPort does not implement DiscardNull (setting it true throws), so it is
+                // set on .NET Framework only.
+                if (Type.GetType("Mono.Runtime") == null)
+                    SerialPort1.DiscardNull = true;
 
                 AddSerialErrorEvent();
 
@@ -150,7 +153,7 @@ namespace SerialCom_Test
 
                 // Flushes bytes buffered before the port was configured.
                 if (SerialPort1.IsOpen)
-                    SerialPort1.ReadExisting();
+                    SerialPort1.DiscardInBuffer();
             }
             catch (Exception e)
             {
@@ -278,7 +281,9 @@ namespace SerialCom_Test
 
             // 送られてきた日本語を変換（受信データをバイト配列として取得する）
             byte[] data = new byte[SerialPort1.BytesToRead];
-            SerialPort1.Read(data, 0, data.GetLength(0));
+            // Mono's Read waits for data even when asked for none.
+            if (data.Length > 0)
+                SerialPort1.Read(data, 0, data.GetLength(0));
 
             // RawData accumulates across calls, so a frame split over several reads is finished
             // later.
