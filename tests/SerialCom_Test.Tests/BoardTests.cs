@@ -1,0 +1,121 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Threading;
+using SerialCom_Test;
+using Xunit;
+
+namespace SerialCom_Test.Tests
+{
+    public class BoardTests
+    {
+        const string State = "version 9.87.6-testrun\nreg 0x50 0x12 0x40 0x5A\n";
+
+        [Fact]
+        public void RegisterWrittenReadsBack()
+        {
+            using (var board = new StandInBoard(State))
+            {
+                board.I2C.I2CWrite(0x47, 0xff);
+                Assert.Equal("FF", board.I2C.I2CRead(0x47));
+            }
+        }
+
+        [Fact]
+        public void SequentialReadGivesConsecutiveRegisters()
+        {
+            using (var board = new StandInBoard(State))
+                Assert.Equal("12405A", board.I2C.I2CSeqRead(0x50, 3));
+        }
+
+        [Fact]
+        public void InitSensorTakesTheSoftwareVersionFromTheBanner()
+        {
+            using (var board = new StandInBoard(State))
+            {
+                new Sensor(board.I2C).InitSensor();
+                Assert.Equal("9.87.6-testrun", board.Serial.SoftwareVersion);
+                Assert.True(board.Serial.IsOpen);
+                Assert.Empty(board.Errors);
+            }
+        }
+
+        [Fact]
+        public void ReadWithoutReplyRaisesI2CErrorAndClosesThePort()
+        {
+            using (var board = new StandInBoard(State))
+            {
+                board.Board.Kill();
+                board.Board.WaitForExit();
+                board.I2C.I2CRead(0x47);
+                Assert.Equal(AppErrorHandler.I2CError, Assert.Single(board.Errors));
+                Assert.False(board.Serial.IsOpen);
+            }
+        }
+
+        /// <summary>
+        /// SensorBased is abstract; InitSensor needs none of the members a sensor adds.
+        /// </summary>
+        class Sensor : SensorBased
+        {
+            public Sensor(I2C i2c) : base(i2c, () => { }, data => { }, i2c.I2CErrorEvent) { }
+            public override void MeasurementSensor() { }
+            public override void InitRegiData() { }
+            public override void InitParams() { }
+        }
+    }
+
+    /// <summary>
+    /// The board stand-in (stubs/Board, built by tests/run) on its own socat pty pair, loaded with
+    /// the given state, and the program's SerialCom and I2C connected to it.
+    /// </summary>
+    sealed class StandInBoard : IDisposable
+    {
+        public readonly Process Board;
+        public readonly SerialCom Serial;
+        public readonly I2C I2C;
+        public readonly List<AppErrorHandler> Errors = new List<AppErrorHandler>();
+        readonly Process Cable;
+        readonly string AppPort = "/tmp/ttyApp-" + Guid.NewGuid().ToString("N");
+        readonly string StateFile = Path.GetTempFileName();
+
+        public StandInBoard(string state)
+        {
+            string root = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../..");
+            File.WriteAllText(StateFile, state);
+            Cable = Start("socat", $"pty,raw,echo=0,link={AppPort}.board pty,raw,echo=0,link={AppPort}");
+            for (int i = 0; i < 50 && !(File.Exists(AppPort) && File.Exists(AppPort + ".board")); i++)
+                Thread.Sleep(100);
+            Board = Start("mono", $"{root}/stubs/Board/bin/Debug/net48/Board.exe {AppPort}.board {StateFile}");
+            // Its ready line; without it SerialCom would stop on a message box.
+            if (Board.StandardOutput.ReadLine() == null)
+            {
+                Dispose();
+                throw new InvalidOperationException("the board stand-in did not start");
+            }
+
+            DelegateAppErrorEvent error = (e, ex) => Errors.Add(e);
+            Serial = new SerialCom(error, data => { }, AppPort);
+            I2C = new I2C(Serial, error);
+        }
+
+        static Process Start(string program, string arguments)
+        {
+            var info = new ProcessStartInfo(program, arguments) { UseShellExecute = false, RedirectStandardOutput = true };
+            return Process.Start(info);
+        }
+
+        public void Dispose()
+        {
+            if (Serial != null)
+                Serial.Close();
+            foreach (var process in new[] { Board, Cable })
+                if (process != null && !process.HasExited)
+                    process.Kill();
+            File.Delete(AppPort);
+            File.Delete(AppPort + ".board");
+            File.Delete(StateFile);
+        }
+    }
+}
