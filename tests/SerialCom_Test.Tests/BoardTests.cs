@@ -10,7 +10,7 @@ namespace SerialCom_Test.Tests
 {
     public class BoardTests
     {
-        const string State = "version 9.87.6-testrun\nreg 0x50 0x12 0x40 0x5A\n";
+        public const string State = "version 9.87.6-testrun\nreg 0x50 0x12 0x40 0x5A\n";
 
         [Fact]
         public void RegisterWrittenReadsBack()
@@ -77,10 +77,11 @@ namespace SerialCom_Test.Tests
         public readonly I2C I2C;
         public readonly List<AppErrorHandler> Errors = new List<AppErrorHandler>();
         readonly Process Cable;
-        readonly string AppPort = "/tmp/ttyApp-" + Guid.NewGuid().ToString("N");
+        public readonly string AppPort = "/tmp/ttyApp-" + Guid.NewGuid().ToString("N");
         readonly string StateFile = Path.GetTempFileName();
 
-        public StandInBoard(string state)
+        /// <param name="connect">false leaves the port to the program's own window</param>
+        public StandInBoard(string state, bool connect = true)
         {
             string root = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../..");
             File.WriteAllText(StateFile, state);
@@ -95,6 +96,8 @@ namespace SerialCom_Test.Tests
                 throw new InvalidOperationException("the board stand-in did not start");
             }
 
+            if (!connect)
+                return;
             DelegateAppErrorEvent error = (e, ex) => Errors.Add(e);
             Serial = new SerialCom(error, data => { }, AppPort);
             I2C = new I2C(Serial, error);
