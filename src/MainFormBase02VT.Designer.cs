@@ -122,6 +122,9 @@ namespace SerialCom_Test
         /// </summary>
         private void InitializeComponent()
         {
+            // Set before any control exists, so Mono's font auto-scaling of the 13x24 design
+            // leaves the designed sizes as they are.
+            this.Font = new System.Drawing.Font("Microsoft Sans Serif", 14F);
             this.TabControlMain = new System.Windows.Forms.TabControl();
             this.SettingTab = new System.Windows.Forms.TabPage();
             this.RegisterTab = new System.Windows.Forms.TabPage();
