@@ -724,6 +724,7 @@ namespace SerialCom_Test
             this.offset_textBox.ReadOnly = true;
             this.offset_textBox.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.offset_textBox.TabIndex = 44;
+            this.offset_textBox.Text = "Put a target at the target distance, set the count and press START.";
             // 
             // OffsetStartButton
             // 
@@ -1100,6 +1101,7 @@ namespace SerialCom_Test
             this.xtalk_textBox.ReadOnly = true;
             this.xtalk_textBox.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.xtalk_textBox.TabIndex = 87;
+            this.xtalk_textBox.Text = "Remove every object in front of the sensor and press START.";
             // 
             // XtalkStartButton
             // 

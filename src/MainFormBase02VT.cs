@@ -113,8 +113,8 @@ namespace SerialCom_Test
 
         private void InputXTalkValue2Label()
         {
-            XTalkRefRateValueSet.Text = Sensor1.DataXTalkRefRate.ToString("f");
-            XtalkRefRateTab.Text = Sensor1.DataXTalkRefRate.ToString("f");
+            XTalkRefRateValueSet.Text = Sensor1.DataXTalkRefRate.ToString("f4");
+            XtalkRefRateTab.Text = Sensor1.DataXTalkRefRate.ToString("f4");
         }
 
         #region Button
