@@ -72,6 +72,7 @@ namespace SerialCom_Test
             TrimCalibButton.Location = new System.Drawing.Point(30, 60);
             TrimCalibButton.Margin = new System.Windows.Forms.Padding(7, 6, 7, 6);
             TrimCalibButton.Name = "TrimCalibButton";
+            TrimCalibButton.Click += new System.EventHandler(TrimCalibButton_Click);
             TrimCalibButton.Size = new System.Drawing.Size(210, 52);
             TrimCalibButton.TabIndex = 241;
             TrimCalibButton.Text = "Calibration";
@@ -147,6 +148,7 @@ namespace SerialCom_Test
             OSCEndTestButton.Location = new System.Drawing.Point(286, 40);
             OSCEndTestButton.Margin = new System.Windows.Forms.Padding(7, 6, 7, 6);
             OSCEndTestButton.Name = "OSCEndTestButton";
+            OSCEndTestButton.Click += new System.EventHandler(OSCEndTestButton_Click);
             OSCEndTestButton.Size = new System.Drawing.Size(195, 80);
             OSCEndTestButton.TabIndex = 146;
             OSCEndTestButton.Text = "TESTEND";
@@ -157,6 +159,7 @@ namespace SerialCom_Test
             OSCTestButton.Location = new System.Drawing.Point(41, 40);
             OSCTestButton.Margin = new System.Windows.Forms.Padding(7, 6, 7, 6);
             OSCTestButton.Name = "OSCTestButton";
+            OSCTestButton.Click += new System.EventHandler(OSCTestButton_Click);
             OSCTestButton.Size = new System.Drawing.Size(195, 80);
             OSCTestButton.TabIndex = 145;
             OSCTestButton.Text = "TEST";
@@ -179,6 +182,7 @@ namespace SerialCom_Test
             OSCTrim.Margin = new System.Windows.Forms.Padding(2, 4, 2, 4);
             OSCTrim.Maximum = new decimal(new int[] { 31, 0, 0, 0 });
             OSCTrim.Name = "OSCTrim";
+            OSCTrim.ValueChanged += new System.EventHandler(OSCTrim_ValueChanged);
             OSCTrim.Size = new System.Drawing.Size(119, 31);
             OSCTrim.TabIndex = 139;
 
@@ -299,6 +303,7 @@ namespace SerialCom_Test
             TrimPllWriteButton.Location = new System.Drawing.Point(412, 416);
             TrimPllWriteButton.Margin = new System.Windows.Forms.Padding(7, 6, 7, 6);
             TrimPllWriteButton.Name = "TrimPllWriteButton";
+            TrimPllWriteButton.Click += new System.EventHandler(button4_Click);
             TrimPllWriteButton.Size = new System.Drawing.Size(299, 72);
             TrimPllWriteButton.TabIndex = 240;
             TrimPllWriteButton.Text = "Write";
@@ -367,6 +372,7 @@ namespace SerialCom_Test
             GetSloopButton.Location = new System.Drawing.Point(56, 304);
             GetSloopButton.Margin = new System.Windows.Forms.Padding(7, 6, 7, 6);
             GetSloopButton.Name = "GetSloopButton";
+            GetSloopButton.Click += new System.EventHandler(GetSloopButton_Click);
             GetSloopButton.Size = new System.Drawing.Size(388, 72);
             GetSloopButton.TabIndex = 237;
             GetSloopButton.Text = "Get Sloop & TRIM";
@@ -385,6 +391,7 @@ namespace SerialCom_Test
             PllAllMeasure60.Location = new System.Drawing.Point(147, 168);
             PllAllMeasure60.Margin = new System.Windows.Forms.Padding(7, 6, 7, 6);
             PllAllMeasure60.Name = "PllAllMeasure60";
+            PllAllMeasure60.Click += new System.EventHandler(PllAllMeasure60_Click);
             PllAllMeasure60.Size = new System.Drawing.Size(299, 72);
             PllAllMeasure60.TabIndex = 236;
             PllAllMeasure60.Text = "60cm All";
@@ -395,6 +402,7 @@ namespace SerialCom_Test
             PllAllMeasure225.Location = new System.Drawing.Point(147, 40);
             PllAllMeasure225.Margin = new System.Windows.Forms.Padding(7, 6, 7, 6);
             PllAllMeasure225.Name = "PllAllMeasure225";
+            PllAllMeasure225.Click += new System.EventHandler(PllAllMeasure_Click);
             PllAllMeasure225.Size = new System.Drawing.Size(299, 72);
             PllAllMeasure225.TabIndex = 234;
             PllAllMeasure225.Text = "22.5cm All";
