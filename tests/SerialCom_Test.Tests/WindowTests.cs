@@ -39,29 +39,83 @@ namespace SerialCom_Test.Tests
         [Fact]
         public void UserWindowMeasuresAndCalibrates()
         {
-            string state = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../stubs/Board/board-state.txt"));
-            using (var board = new StandInBoard(state, false))
+            using (var board = new StandInBoard(ShippedState(), false))
             {
                 AnswerComPortDialog(board.AppPort);
                 using (var window = new UserWindow())
                 {
                     window.Show();
-                    window.Click("StartButton");
-                    PumpUntil(() => window.Text("RangeCal1Value") == "140");
-                    Assert.Equal("140", window.Text("RangeCal1Value"));
-                    window.Click("StopButton");
-                    Assert.True(window.Control("StartButton").Enabled, "start enabled after stop");
+                    Click(window, "StartButton");
+                    PumpUntil(() => Text(window, "RangeCal1Value") == "140");
+                    Assert.Equal("140", Text(window, "RangeCal1Value"));
+                    Click(window, "StopButton");
+                    Assert.True(Find(window, "StartButton").Enabled);
 
-                    window.Click("OffsetCalibTab", "OffsetStartButton");
-                    PumpUntil(() => window.Control("OffsetStartButton").Enabled && window.Text("OffsetValueShort1") == "-40");
-                    Assert.Equal("-40", window.Text("OffsetValueShort1"));
-                    Assert.Equal("100", window.Text("OffsetAfterShort"));
+                    Click(window, "OffsetCalibTab", "OffsetStartButton");
+                    PumpUntil(() => Find(window, "OffsetStartButton").Enabled && Text(window, "OffsetValueShort1") == "-40");
+                    Assert.Equal("-40", Text(window, "OffsetValueShort1"));
+                    Assert.Equal("100", Text(window, "OffsetAfterShort"));
 
-                    window.Click("XTalkCalibTab", "XtalkStartButton");
-                    Assert.Equal("0.0040", window.Text("XTalkRefRateValueSet"));
+                    Click(window, "XTalkCalibTab", "XtalkStartButton");
+                    Assert.Equal("0.0040", Text(window, "XTalkRefRateValueSet"));
                     window.Close();
                 }
             }
+        }
+
+        /// <summary>
+        /// The evaluation window on the shipped board state: START shows the result labels until
+        /// STOP; the trim tab's calibration measures with the trims zeroed and offsets it to 100.
+        /// </summary>
+        [Fact]
+        public void EvaluationWindowMeasuresAndCalibratesItsTrim()
+        {
+            using (var board = new StandInBoard(ShippedState(), false))
+            {
+                AnswerComPortDialog(board.AppPort);
+                using (var window = new MainFormEva03VT())
+                {
+                    window.Show();
+                    Click(window, "StartButton");
+                    PumpUntil(() => Text(window, "Range1Value") == "140.00");
+                    Assert.Equal("140.00", Text(window, "Range1Value"));
+                    Click(window, "StopButton");
+
+                    Click(window, "tabPage1", "TrimCalibButton");
+                    Assert.NotEqual("0", Text(window, "TrimOffsetBefore"));
+                    Assert.Equal(100 - int.Parse(Text(window, "TrimOffsetBefore")), int.Parse(Text(window, "TrimOffset")));
+                    window.Close();
+                }
+            }
+        }
+
+        static string ShippedState()
+        {
+            return File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../stubs/Board/board-state.txt"));
+        }
+
+        static Control Find(Form window, string name)
+        {
+            return window.Controls.Find(name, true)[0];
+        }
+
+        static string Text(Form window, string name)
+        {
+            return Find(window, name).Text;
+        }
+
+        static void Click(Form window, string name)
+        {
+            ((Button)Find(window, name)).PerformClick();
+        }
+
+        /// <summary>
+        /// A button is pressed on its tab, as a user reaches it.
+        /// </summary>
+        static void Click(Form window, string tab, string name)
+        {
+            ((TabControl)Find(window, "TabControlMain")).SelectedTab = (TabPage)Find(window, tab);
+            Click(window, name);
         }
 
         /// <summary>
@@ -87,8 +141,8 @@ namespace SerialCom_Test.Tests
                     if (form is COMForm)
                     {
                         timer.Stop();
-                        form.Controls.Find("cmbPortName", true)[0].Text = port;
-                        ((Button)form.Controls.Find("ok_button", true)[0]).PerformClick();
+                        Find(form, "cmbPortName").Text = port;
+                        Click(form, "ok_button");
                         return;
                     }
                 }
@@ -99,16 +153,6 @@ namespace SerialCom_Test.Tests
         class UserWindow : MainFormUser03VT
         {
             public SerialCom Port { get { return SerialCom; } }
-            public Control Control(string name) { return Controls.Find(name, true)[0]; }
-            public string Text(string name) { return Control(name).Text; }
-            public void Click(string name) { ((Button)Control(name)).PerformClick(); }
-
-            /// <summary>A button is pressed on its tab, as a user reaches it.</summary>
-            public void Click(string tab, string name)
-            {
-                TabControlMain.SelectedTab = (TabPage)Control(tab);
-                Click(name);
-            }
         }
     }
 }
