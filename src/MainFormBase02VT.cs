@@ -89,26 +89,25 @@ namespace SerialCom_Test
         {
             if (mode == Sensor1.PS)
             {
-                OffsetValueShort1.Text = Sensor1.DataOffset.ToString();
-                OffsetValueShort2.Text = Sensor1.DataOffsetWAF.ToString();
-                OffsetBeforeShort.Text = Sensor1.DataOffsetBefore.ToString();
-                OffsetAfterShort.Text = Sensor1.DataOffsetAfter.ToString();
-                OffsetValueShortTab.Text = Sensor1.DataOffset.ToString();
-                OffsetBeforeShortWAF.Text = Sensor1.DataOffsetWAFBefore.ToString();
-                OffsetAfterShortWAF.Text = Sensor1.DataOffsetWAFAfter.ToString();
-                OffsetWAFShortTab.Text = Sensor1.DataOffsetWAF.ToString();
+                InputOffsetValue2Label(OffsetValueShort1, OffsetValueShort2, OffsetBeforeShort, OffsetAfterShort,
+                    OffsetValueShortTab, OffsetBeforeShortWAF, OffsetAfterShortWAF, OffsetWAFShortTab);
             }
             else
             {
-                OffsetValueLong1.Text = Sensor1.DataOffset.ToString();
-                OffsetValueLong2.Text = Sensor1.DataOffsetWAF.ToString();
-                OffsetBefore.Text = Sensor1.DataOffsetBefore.ToString();
-                OffsetAfter.Text = Sensor1.DataOffsetAfter.ToString();
-                OffsetValueTab.Text = Sensor1.DataOffset.ToString();
-                OffsetWAFBefore.Text = Sensor1.DataOffsetWAFBefore.ToString();
-                OffsetWAFAfter.Text = Sensor1.DataOffsetWAFAfter.ToString();
-                OffsetValueWAFTab.Text = Sensor1.DataOffsetWAF.ToString();
+                InputOffsetValue2Label(OffsetValueLong1, OffsetValueLong2, OffsetBefore, OffsetAfter,
+                    OffsetValueTab, OffsetWAFBefore, OffsetWAFAfter, OffsetValueWAFTab);
             }
+        }
+
+        private void InputOffsetValue2Label(Label offset, Label offsetWAF, Label before, Label after, Label offsetTab,
+            Label beforeWAF, Label afterWAF, Label offsetWAFTab)
+        {
+            offset.Text = offsetTab.Text = Sensor1.DataOffset.ToString();
+            offsetWAF.Text = offsetWAFTab.Text = Sensor1.DataOffsetWAF.ToString();
+            before.Text = Sensor1.DataOffsetBefore.ToString();
+            after.Text = Sensor1.DataOffsetAfter.ToString();
+            beforeWAF.Text = Sensor1.DataOffsetWAFBefore.ToString();
+            afterWAF.Text = Sensor1.DataOffsetWAFAfter.ToString();
         }
 
         private void InputXTalkValue2Label()
