@@ -159,7 +159,9 @@ namespace SerialCom_Test
                     // COMNAME null.
                     if (FirstOpenFlag)
                     {
-                        Close();
+                        // The window is still being built and has no handle to close, so the
+                        // program ends here.
+                        Environment.Exit(0);
                     }
                 }
             }
