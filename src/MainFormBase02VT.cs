@@ -112,8 +112,7 @@ namespace SerialCom_Test
 
         private void InputXTalkValue2Label()
         {
-            XTalkRefRateValueSet.Text = Sensor1.DataXTalkRefRate.ToString("f4");
-            XtalkRefRateTab.Text = Sensor1.DataXTalkRefRate.ToString("f4");
+            XTalkRefRateValueSet.Text = XtalkRefRateTab.Text = Sensor1.DataXTalkRefRate.ToString("f4");
         }
 
         #region Button
@@ -214,16 +213,13 @@ namespace SerialCom_Test
         private void SetXtalkButton_Click(object sender, EventArgs e)
         {
             Sensor1.DataXTalkRefRate = GP2AP02VT00F.FloatingToDec(Convert.ToInt32(XTalkRefRate_TextBoxSet.Text, 16), 14);
-            if (SerialCom.IsOpen)
-            {
-                Sensor1.SetXTalk(Sensor1.DataXTalkRefRate);
-            }
+            Sensor1.SetXTalk(Sensor1.DataXTalkRefRate);
             InputXTalkValue2Label();
         }
 
         private void RegiREAD_Click(object sender, EventArgs e)
         {
-            if (RegisterMap != null && SerialCom.IsOpen)
+            if (RegisterMap != null)
             {
                 RegisterMap.ReadAllRegister();
             }
@@ -239,10 +235,7 @@ namespace SerialCom_Test
 
         private void SoftwareResetButton_Click(object sender, EventArgs e)
         {
-            if (SerialCom.IsOpen)
-            {
-                Sensor1.SoftwareReset();
-            }
+            Sensor1.SoftwareReset();
         }
 
         private void SENDBTN_Click(object sender, EventArgs e)
