@@ -61,16 +61,14 @@ namespace SerialCom_Test
             int flag_MeasMode = MeasurementMode_Combo.SelectedIndex;
 
             // The calibration runs on a worker thread so the form stays responsive; after the
-            // await, execution resumes on the UI thread.
-            await Task.Run(() => {
-                if (Sensor1.PerformOffsetCalibrationMode(flag_MeasMode, new int[] { OffsetCNTvalue, OffsetDistance }) == false)
-                {
-                    MessageBox.Show("Please check setting, and retry", "OFFSET FAILED", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    OffsetStartButton.Enabled = true;
-                    OffsetStartButton.BackColor = Color.PaleGoldenrod;
-                    return;
-                }
-            });
+            // await, execution resumes on the UI thread, which shows the failure message.
+            bool result = await Task.Run(() => Sensor1.PerformOffsetCalibrationMode(flag_MeasMode, new int[] { OffsetCNTvalue, OffsetDistance }));
+            if (result == false)
+            {
+                MessageBox.Show("Please check setting, and retry", "OFFSET FAILED", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                OffsetStartButton.Enabled = true;
+                OffsetStartButton.BackColor = Color.PaleGoldenrod;
+            }
 
 
             InputOffsetValue2Label((int)flag_MeasMode);

@@ -65,22 +65,17 @@ namespace SerialCom_Test
             int mode = MeasurementMode_Combo.SelectedIndex;
             // Calibration runs on a worker task so the form keeps processing messages while the
             // board is busy; the handler resumes on the UI thread afterwards.
-            await Task.Run(() =>
-                    {
+            bool result = await Task.Run(() => Sensor1.PerformOffsetCalibrationMode(mode, count, distance));
+                if (!result)
+                {
+                    //message表示
+                    MessageBox.Show("Please check setting, and retry", "OFFSET FAILED",
+                                    MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                    OffsetStartButton.Enabled = true;
+                    OffsetStartButton.BackColor = Color.PaleGoldenrod;
+                }
 
-                        if (!Sensor1.PerformOffsetCalibrationMode(mode, count, distance))
-                        {
-                            //message表示
-                            MessageBox.Show("Please check setting, and retry", "OFFSET FAILED",
-                                            MessageBoxButtons.OK, MessageBoxIcon.Stop);
-                            OffsetStartButton.Enabled = true;
-                            OffsetStartButton.BackColor = Color.PaleGoldenrod;
-                            return;
-                        }
-                    });
-
-                // This is also reached when calibration returns false, because that return only
-                // leaves the lambda.
+                // This is also reached when calibration returns false.
                 InputOffsetValue2Label(mode);
                 OffsetStartButton.Enabled = true;
                 OffsetStartButton.BackColor = Color.PaleGoldenrod;

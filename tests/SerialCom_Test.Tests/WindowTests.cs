@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using SerialCom_Test;
 using Xunit;
@@ -89,6 +90,39 @@ namespace SerialCom_Test.Tests
             }
         }
 
+        /// <summary>
+        /// With the console log on, a refused offset calibration (140 mm measured, 300 asked) shows
+        /// its message on the UI thread: it is answered, the window goes on handling events, the
+        /// button comes back and the short offsets stay 0.
+        /// </summary>
+        [Fact]
+        public void EvaluationWindowAnswersARefusedOffsetWithTheLogOn()
+        {
+            using (var board = new StandInBoard(ShippedState(), false))
+            {
+                AnswerComPortDialog(board.AppPort);
+                using (var window = new MainFormEva03VT())
+                {
+                    window.Show();
+                    ((TabControl)Find(window, "TabControlMain")).SelectedTab = (TabPage)Find(window, "ConsoleTab");
+                    ((CheckBox)Find(window, "LogCheckbox")).Checked = true;
+                    Find(window, "OffsetTargetBox").Text = "300";
+                    bool answered = false;
+                    Answer(form => form.Text == "OFFSET FAILED", form =>
+                    {
+                        answered = true;
+                        form.Controls.OfType<Button>().First().PerformClick();
+                    });
+                    Click(window, "OffsetCalibTab", "OffsetStartButton");
+                    PumpUntil(() => answered && Find(window, "OffsetStartButton").Enabled);
+                    Assert.True(answered);
+                    Assert.True(Find(window, "OffsetStartButton").Enabled);
+                    Assert.Equal("0", Text(window, "OffsetValueShort1"));
+                    window.Close();
+                }
+            }
+        }
+
         static string ShippedState()
         {
             return File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../stubs/Board/board-state.txt"));
@@ -133,16 +167,27 @@ namespace SerialCom_Test.Tests
         /// </summary>
         static void AnswerComPortDialog(string port)
         {
+            Answer(form => form is COMForm, form =>
+            {
+                Find(form, "cmbPortName").Text = port;
+                Click(form, "ok_button");
+            });
+        }
+
+        /// <summary>
+        /// Answers the first form that shows up and matches, from a timer on this thread.
+        /// </summary>
+        static void Answer(Func<Form, bool> match, Action<Form> answer)
+        {
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
                 foreach (Form form in Application.OpenForms)
                 {
-                    if (form is COMForm)
+                    if (match(form))
                     {
                         timer.Stop();
-                        Find(form, "cmbPortName").Text = port;
-                        Click(form, "ok_button");
+                        answer(form);
                         return;
                     }
                 }
