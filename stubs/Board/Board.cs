@@ -2,9 +2,12 @@
 // Written from what the program sends and parses (SerialCom, I2C, SensorBased.InitSensor and the
 // sensor classes); it computes no physics. Every answer comes from its state: a 256-byte register
 // file, the return and reference memories (120 words each) and 12 result bytes, loaded from the
-// plain text file named on the command line (see board-state.txt).
+// plain text file named on the command line (see board-state.txt), and read again whenever that
+// file's write time changes (to move the target during a run). Trim bytes fused through 54h-56h
+// are kept and read back through 57h.
 // Start: mono Board.exe <board-side port> <state file>, or stubs/board.sh, which builds and starts it.
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.IO.Ports;
 using System.Text;
@@ -24,6 +27,13 @@ namespace Board
         private readonly int[] ReferenceMemory = new int[128];
         private readonly int[] Results = new int[12];
         private string Version = "";
+        // The trim bytes fused so far (a blown fuse stays blown) and the next one of the four that
+        // 56h fuses or 57h gives back; writing 54h starts the sequence again.
+        private readonly int[] Fused = new int[4];
+        private int FusePosition = 0;
+        // The state file's lines as last applied, and its write time then.
+        private readonly HashSet<string> Applied = new HashSet<string>();
+        private DateTime Loaded;
 
         public static void Main(string[] args)
         {
@@ -43,6 +53,8 @@ namespace Board
                 // A read with no timeout gives nothing only when the cable is gone.
                 if (count == 0)
                     return;
+                if (File.GetLastWriteTimeUtc(args[1]) != board.Loaded)
+                    board.Load(args[1]);
                 // Each command arrives in one write; a part left incomplete this long is dropped.
                 if ((DateTime.Now - last).TotalMilliseconds > 100)
                     pending.Clear();
@@ -60,12 +72,20 @@ namespace Board
 
         /// <summary>
         /// Lines "version TEXT" or "NAME FIRST VALUE..." with NAME reg, ret, ref or result: the values
-        /// fill NAME from index FIRST on. Numbers are decimal or 0x hex; '#' starts a comment.
+        /// fill NAME from index FIRST on. Numbers are decimal or 0x hex; '#' starts a comment. A file
+        /// read again applies only the lines that changed, so what the program wrote stays.
         /// </summary>
         private void Load(string path)
         {
-            foreach (string line in File.ReadAllLines(path))
+            Loaded = File.GetLastWriteTimeUtc(path);
+            string[] lines = File.ReadAllLines(path);
+            var unchanged = new HashSet<string>(Applied);
+            Applied.Clear();
+            Applied.UnionWith(lines);
+            foreach (string line in lines)
             {
+                if (unchanged.Contains(line))
+                    continue;
                 string[] words = line.Split('#')[0].Split(new[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries);
                 if (words.Length < 2)
                     continue;
@@ -109,7 +129,7 @@ namespace Board
                     case '0':
                         if (h2 < 0)
                             return null;
-                        Registers[Hex(text, 1, h1)] = Hex(text, h1 + 1, h2);
+                        Write(Hex(text, 1, h1), Hex(text, h1 + 1, h2));
                         used = h2 + 1;
                         reply = "SOP";
                         break;
@@ -134,7 +154,7 @@ namespace Board
                         if (text.Length < used)
                             return null;
                         for (int i = 0; i < length; i++)
-                            Registers[(address + i) & 0xFF] = Hex(text, h1 + 3 + 2 * i, h1 + 5 + 2 * i);
+                            Write((address + i) & 0xFF, Hex(text, h1 + 3 + 2 * i, h1 + 5 + 2 * i));
                         reply = Frame(Read(address, length));
                         break;
                     case '9':
@@ -203,7 +223,21 @@ namespace Board
         }
 
         /// <summary>
-        /// Register bytes from address on. A read that starts at 38h gives the index written there,
+        /// A register write. With 54h = 05h (trim write selected) each write to 56h fuses the next
+        /// trim byte into what is fused already.
+        /// </summary>
+        private void Write(int address, int value)
+        {
+            Registers[address] = value;
+            if (address == 0x54)
+                FusePosition = 0;
+            else if (address == 0x56 && Registers[0x54] == 0x05)
+                Fused[FusePosition++ & 3] |= value;
+        }
+
+        /// <summary>
+        /// Register bytes from address on. With a check selected (54h bit 7) each read of 57h gives
+        /// the next fused trim byte. A read that starts at 38h gives the index written there,
         /// then the memory word it selects (index + 128 for reference), low byte first.
         /// </summary>
         private string Read(int address, int length)
@@ -217,6 +251,8 @@ namespace Board
                     data += Hex2(word & 0xFF);
                 else if (address == 0x38 && i == 2)
                     data += Hex2(word >> 8);
+                else if (address + i == 0x57 && (Registers[0x54] & 0x80) != 0)
+                    data += Hex2(Fused[FusePosition++ & 3]);
                 else
                     data += Hex2(Registers[(address + i) & 0xFF]);
             }

@@ -103,6 +103,14 @@ namespace SerialCom_Test.Tests
             I2C = new I2C(Serial, error);
         }
 
+        /// <summary>
+        /// Rewrites the state file; the stand-in applies its changed lines from its next command on.
+        /// </summary>
+        public void Change(string state)
+        {
+            File.WriteAllText(StateFile, state);
+        }
+
         static Process Start(string program, string arguments)
         {
             var info = new ProcessStartInfo(program, arguments) { UseShellExecute = false, RedirectStandardOutput = true };

@@ -123,6 +123,85 @@ namespace SerialCom_Test.Tests
             }
         }
 
+        /// <summary>
+        /// TRIM溶断 fuses the four numerics' bytes; Trim Check2 reads them back.
+        /// </summary>
+        [Fact]
+        public void EvaluationWindowFusesTrimBytesAndChecksThem()
+        {
+            using (var board = new StandInBoard(ShippedState(), false))
+            {
+                AnswerComPortDialog(board.AppPort);
+                using (var window = new MainFormEva03VT())
+                {
+                    window.Show();
+                    ((NumericUpDown)Find(window, "Regi50hTrim0_Numeric")).Value = 0x21;
+                    ((NumericUpDown)Find(window, "Regi51hTrim1_Numeric")).Value = 0x43;
+                    ((NumericUpDown)Find(window, "Regi52hTrim2_Numeric")).Value = 0x65;
+                    ((NumericUpDown)Find(window, "Regi53hTrim3_Numeric")).Value = 0x87;
+                    Click(window, "TrimCutTab", "TrimmingButton");
+                    Click(window, "TrimCutTab", "TrimCheck2Button");
+                    Assert.Equal(new[] { "21", "43", "65", "87" }, new[] { "Trim0Check1Value", "Trim1Check1Value",
+                        "Trim2Check1Value", "Trim3Check1Value" }.Select(name => Text(window, name)));
+                    window.Close();
+                }
+            }
+        }
+
+        /// <summary>
+        /// On a fresh chip (50h-53h zero) the slave address F fuses and judges OK; E fused over it
+        /// reads back F and judges NG.
+        /// </summary>
+        [Fact]
+        public void EvaluationWindowJudgesTheSlaveAddressTrim()
+        {
+            using (var board = new StandInBoard(ShippedState().Replace("reg 0x50 0x12 0x40", "reg 0x50 0x00 0x00"), false))
+            {
+                AnswerComPortDialog(board.AppPort);
+                using (var window = new MainFormEva03VT())
+                {
+                    window.Show();
+                    Click(window, "tabPage2", "button13");
+                    Assert.Equal("0x0F", Text(window, "AfterTrim20"));
+                    Assert.Equal("OK", Text(window, "SlaveTrimTextBox"));
+                    Click(window, "tabPage2", "button14");
+                    Assert.Equal("NG", Text(window, "SlaveTrimTextBox"));
+                    window.Close();
+                }
+            }
+        }
+
+        /// <summary>
+        /// The PLL trim: 22.5cm All, the target moved five bins (the state file changed), 60cm All,
+        /// Get Sloop &amp; TRIM, then Write puts the chosen code into 51h bits 3-6.
+        /// </summary>
+        [Fact]
+        public void EvaluationWindowTrimsThePll()
+        {
+            using (var board = new StandInBoard(ShippedState(), false))
+            {
+                AnswerComPortDialog(board.AppPort);
+                using (var window = new EvaluationWindow())
+                {
+                    window.Show();
+                    Find(window, "PllCount").Text = "5";
+                    Click(window, "tabPage1", "PllAllMeasure225");
+                    board.Change(ShippedState() + "ret 9 0x0D00 0x0D00 0x0D00 0x0D00 0x0D00 0x0F00 0x1060 0x1150 0x1060 0x0F00\nret 100 16\n");
+                    Click(window, "tabPage1", "PllAllMeasure60");
+                    Click(window, "tabPage1", "GetSloopButton");
+                    Assert.Equal("140.0000000000", Text(window, "Value225"));
+                    Assert.Equal("505.0000000000", Text(window, "Value60"));
+                    // slope (505 - 140) / 375; trim (375 / 365 - 1) / 0.25 * 100 = 10.96, rounded 11
+                    Assert.Equal("1011", Text(window, "PLL_TRIM"));
+                    ((ComboBox)Find(window, "PllTrimCombo")).SelectedItem = "1011";
+                    Click(window, "tabPage1", "TrimPllWriteButton");
+                    window.Sensor.TrimRead();
+                    Assert.Equal(0x0B << 3, Convert.ToInt32(window.Sensor.Trim51h, 16) & 0x78);
+                    window.Close();
+                }
+            }
+        }
+
         static string ShippedState()
         {
             return File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../stubs/Board/board-state.txt"));
@@ -193,6 +272,11 @@ namespace SerialCom_Test.Tests
                 }
             };
             timer.Start();
+        }
+
+        class EvaluationWindow : MainFormEva03VT
+        {
+            public GP2AP03VT00F Sensor { get { return Sensor1; } }
         }
 
         class UserWindow : MainFormUser03VT
