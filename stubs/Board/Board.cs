@@ -31,8 +31,8 @@ namespace Board
         // 56h fuses or 57h gives back; writing 54h starts the sequence again.
         private readonly int[] Fused = new int[4];
         private int FusePosition = 0;
-        // The state file's lines as last applied, and its write time then.
-        private readonly HashSet<string> Applied = new HashSet<string>();
+        // The state file's lines as last read, and its write time then.
+        private HashSet<string> LastLines = new HashSet<string>();
         private DateTime Loaded;
 
         public static void Main(string[] args)
@@ -73,21 +73,18 @@ namespace Board
         /// <summary>
         /// Lines "version TEXT" or "NAME FIRST VALUE..." with NAME reg, ret, ref or result: the values
         /// fill NAME from index FIRST on. Numbers are decimal or 0x hex; '#' starts a comment. A file
-        /// read again applies only the lines that changed, so what the program wrote stays.
+        /// read again applies a reg line only when it changed, so registers the program wrote stay.
         /// </summary>
         private void Load(string path)
         {
             Loaded = File.GetLastWriteTimeUtc(path);
             string[] lines = File.ReadAllLines(path);
-            var unchanged = new HashSet<string>(Applied);
-            Applied.Clear();
-            Applied.UnionWith(lines);
+            HashSet<string> previous = LastLines;
+            LastLines = new HashSet<string>(lines);
             foreach (string line in lines)
             {
-                if (unchanged.Contains(line))
-                    continue;
                 string[] words = line.Split('#')[0].Split(new[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries);
-                if (words.Length < 2)
+                if (words.Length < 2 || (words[0] == "reg" && previous.Contains(line)))
                     continue;
                 if (words[0] == "version")
                 {
