@@ -40,28 +40,22 @@ namespace SerialCom_Test.Tests
         [Fact]
         public void UserWindowMeasuresAndCalibrates()
         {
-            using (var board = new StandInBoard(ShippedState(), false))
+            Run<UserWindow>(ShippedState(), (window, board) =>
             {
-                AnswerComPortDialog(board.AppPort);
-                using (var window = new UserWindow())
-                {
-                    window.Show();
-                    Click(window, "StartButton");
-                    PumpUntil(() => Text(window, "RangeCal1Value") == "140");
-                    Assert.Equal("140", Text(window, "RangeCal1Value"));
-                    Click(window, "StopButton");
-                    Assert.True(Find(window, "StartButton").Enabled);
+                Click(window, "StartButton");
+                PumpUntil(() => Text(window, "RangeCal1Value") == "140");
+                Assert.Equal("140", Text(window, "RangeCal1Value"));
+                Click(window, "StopButton");
+                Assert.True(Find(window, "StartButton").Enabled);
 
-                    Click(window, "OffsetCalibTab", "OffsetStartButton");
-                    PumpUntil(() => Find(window, "OffsetStartButton").Enabled && Text(window, "OffsetValueShort1") == "-40");
-                    Assert.Equal("-40", Text(window, "OffsetValueShort1"));
-                    Assert.Equal("100", Text(window, "OffsetAfterShort"));
+                Click(window, "OffsetCalibTab", "OffsetStartButton");
+                PumpUntil(() => Find(window, "OffsetStartButton").Enabled && Text(window, "OffsetValueShort1") == "-40");
+                Assert.Equal("-40", Text(window, "OffsetValueShort1"));
+                Assert.Equal("100", Text(window, "OffsetAfterShort"));
 
-                    Click(window, "XTalkCalibTab", "XtalkStartButton");
-                    Assert.Equal("0.0040", Text(window, "XTalkRefRateValueSet"));
-                    window.Close();
-                }
-            }
+                Click(window, "XTalkCalibTab", "XtalkStartButton");
+                Assert.Equal("0.0040", Text(window, "XTalkRefRateValueSet"));
+            });
         }
 
         /// <summary>
@@ -71,23 +65,17 @@ namespace SerialCom_Test.Tests
         [Fact]
         public void EvaluationWindowMeasuresAndCalibratesItsTrim()
         {
-            using (var board = new StandInBoard(ShippedState(), false))
+            Run<MainFormEva03VT>(ShippedState(), (window, board) =>
             {
-                AnswerComPortDialog(board.AppPort);
-                using (var window = new MainFormEva03VT())
-                {
-                    window.Show();
-                    Click(window, "StartButton");
-                    PumpUntil(() => Text(window, "Range1Value") == "140.00");
-                    Assert.Equal("140.00", Text(window, "Range1Value"));
-                    Click(window, "StopButton");
+                Click(window, "StartButton");
+                PumpUntil(() => Text(window, "Range1Value") == "140.00");
+                Assert.Equal("140.00", Text(window, "Range1Value"));
+                Click(window, "StopButton");
 
-                    Click(window, "tabPage1", "TrimCalibButton");
-                    Assert.NotEqual("0", Text(window, "TrimOffsetBefore"));
-                    Assert.Equal(100 - int.Parse(Text(window, "TrimOffsetBefore")), int.Parse(Text(window, "TrimOffset")));
-                    window.Close();
-                }
-            }
+                Click(window, "tabPage1", "TrimCalibButton");
+                Assert.NotEqual("0", Text(window, "TrimOffsetBefore"));
+                Assert.Equal(100 - int.Parse(Text(window, "TrimOffsetBefore")), int.Parse(Text(window, "TrimOffset")));
+            });
         }
 
         /// <summary>
@@ -98,29 +86,23 @@ namespace SerialCom_Test.Tests
         [Fact]
         public void EvaluationWindowAnswersARefusedOffsetWithTheLogOn()
         {
-            using (var board = new StandInBoard(ShippedState(), false))
+            Run<MainFormEva03VT>(ShippedState(), (window, board) =>
             {
-                AnswerComPortDialog(board.AppPort);
-                using (var window = new MainFormEva03VT())
+                ((TabControl)Find(window, "TabControlMain")).SelectedTab = (TabPage)Find(window, "ConsoleTab");
+                ((CheckBox)Find(window, "LogCheckbox")).Checked = true;
+                Find(window, "OffsetTargetBox").Text = "300";
+                bool answered = false;
+                Answer(form => form.Text == "OFFSET FAILED", form =>
                 {
-                    window.Show();
-                    ((TabControl)Find(window, "TabControlMain")).SelectedTab = (TabPage)Find(window, "ConsoleTab");
-                    ((CheckBox)Find(window, "LogCheckbox")).Checked = true;
-                    Find(window, "OffsetTargetBox").Text = "300";
-                    bool answered = false;
-                    Answer(form => form.Text == "OFFSET FAILED", form =>
-                    {
-                        answered = true;
-                        form.Controls.OfType<Button>().First().PerformClick();
-                    });
-                    Click(window, "OffsetCalibTab", "OffsetStartButton");
-                    PumpUntil(() => answered && Find(window, "OffsetStartButton").Enabled);
-                    Assert.True(answered);
-                    Assert.True(Find(window, "OffsetStartButton").Enabled);
-                    Assert.Equal("0", Text(window, "OffsetValueShort1"));
-                    window.Close();
-                }
-            }
+                    answered = true;
+                    form.Controls.OfType<Button>().First().PerformClick();
+                });
+                Click(window, "OffsetCalibTab", "OffsetStartButton");
+                PumpUntil(() => answered && Find(window, "OffsetStartButton").Enabled);
+                Assert.True(answered);
+                Assert.True(Find(window, "OffsetStartButton").Enabled);
+                Assert.Equal("0", Text(window, "OffsetValueShort1"));
+            });
         }
 
         /// <summary>
@@ -129,23 +111,17 @@ namespace SerialCom_Test.Tests
         [Fact]
         public void EvaluationWindowFusesTrimBytesAndChecksThem()
         {
-            using (var board = new StandInBoard(ShippedState(), false))
+            Run<MainFormEva03VT>(ShippedState(), (window, board) =>
             {
-                AnswerComPortDialog(board.AppPort);
-                using (var window = new MainFormEva03VT())
-                {
-                    window.Show();
-                    ((NumericUpDown)Find(window, "Regi50hTrim0_Numeric")).Value = 0x21;
-                    ((NumericUpDown)Find(window, "Regi51hTrim1_Numeric")).Value = 0x43;
-                    ((NumericUpDown)Find(window, "Regi52hTrim2_Numeric")).Value = 0x65;
-                    ((NumericUpDown)Find(window, "Regi53hTrim3_Numeric")).Value = 0x87;
-                    Click(window, "TrimCutTab", "TrimmingButton");
-                    Click(window, "TrimCutTab", "TrimCheck2Button");
-                    Assert.Equal(new[] { "21", "43", "65", "87" }, new[] { "Trim0Check1Value", "Trim1Check1Value",
-                        "Trim2Check1Value", "Trim3Check1Value" }.Select(name => Text(window, name)));
-                    window.Close();
-                }
-            }
+                ((NumericUpDown)Find(window, "Regi50hTrim0_Numeric")).Value = 0x21;
+                ((NumericUpDown)Find(window, "Regi51hTrim1_Numeric")).Value = 0x43;
+                ((NumericUpDown)Find(window, "Regi52hTrim2_Numeric")).Value = 0x65;
+                ((NumericUpDown)Find(window, "Regi53hTrim3_Numeric")).Value = 0x87;
+                Click(window, "TrimCutTab", "TrimmingButton");
+                Click(window, "TrimCutTab", "TrimCheck2Button");
+                Assert.Equal(new[] { "21", "43", "65", "87" }, new[] { "Trim0Check1Value", "Trim1Check1Value",
+                    "Trim2Check1Value", "Trim3Check1Value" }.Select(name => Text(window, name)));
+            });
         }
 
         /// <summary>
@@ -155,20 +131,14 @@ namespace SerialCom_Test.Tests
         [Fact]
         public void EvaluationWindowJudgesTheSlaveAddressTrim()
         {
-            using (var board = new StandInBoard(ShippedState().Replace("reg 0x50 0x12 0x40", "reg 0x50 0x00 0x00"), false))
+            Run<MainFormEva03VT>(ShippedState().Replace("reg 0x50 0x12 0x40", "reg 0x50 0x00 0x00"), (window, board) =>
             {
-                AnswerComPortDialog(board.AppPort);
-                using (var window = new MainFormEva03VT())
-                {
-                    window.Show();
-                    Click(window, "tabPage2", "button13");
-                    Assert.Equal("0x0F", Text(window, "AfterTrim20"));
-                    Assert.Equal("OK", Text(window, "SlaveTrimTextBox"));
-                    Click(window, "tabPage2", "button14");
-                    Assert.Equal("NG", Text(window, "SlaveTrimTextBox"));
-                    window.Close();
-                }
-            }
+                Click(window, "tabPage2", "button13");
+                Assert.Equal("0x0F", Text(window, "AfterTrim20"));
+                Assert.Equal("OK", Text(window, "SlaveTrimTextBox"));
+                Click(window, "tabPage2", "button14");
+                Assert.Equal("NG", Text(window, "SlaveTrimTextBox"));
+            });
         }
 
         /// <summary>
@@ -178,25 +148,37 @@ namespace SerialCom_Test.Tests
         [Fact]
         public void EvaluationWindowTrimsThePll()
         {
-            using (var board = new StandInBoard(ShippedState(), false))
+            Run<EvaluationWindow>(ShippedState(), (window, board) =>
+            {
+                Find(window, "PllCount").Text = "5";
+                Click(window, "tabPage1", "PllAllMeasure225");
+                board.Change(ShippedState() + "ret 9 0x0D00 0x0D00 0x0D00 0x0D00 0x0D00 0x0F00 0x1060 0x1150 0x1060 0x0F00\nret 100 16\n");
+                Click(window, "tabPage1", "PllAllMeasure60");
+                Click(window, "tabPage1", "GetSloopButton");
+                Assert.Equal("140.0000000000", Text(window, "Value225"));
+                Assert.Equal("505.0000000000", Text(window, "Value60"));
+                // slope (505 - 140) / 375; trim (375 / 365 - 1) / 0.25 * 100 = 10.96, rounded 11
+                Assert.Equal("1011", Text(window, "PLL_TRIM"));
+                ((ComboBox)Find(window, "PllTrimCombo")).SelectedItem = "1011";
+                Click(window, "tabPage1", "TrimPllWriteButton");
+                window.Sensor.TrimRead();
+                Assert.Equal(0x0B << 3, Convert.ToInt32(window.Sensor.Trim51h, 16) & 0x78);
+            });
+        }
+
+        /// <summary>
+        /// The window as Program starts it, connected through its COM PORT dialog to a board
+        /// stand-in on the given state; the job runs on it shown, then it is closed.
+        /// </summary>
+        static void Run<T>(string state, Action<T, StandInBoard> job) where T : Form, new()
+        {
+            using (var board = new StandInBoard(state, false))
             {
                 AnswerComPortDialog(board.AppPort);
-                using (var window = new EvaluationWindow())
+                using (var window = new T())
                 {
                     window.Show();
-                    Find(window, "PllCount").Text = "5";
-                    Click(window, "tabPage1", "PllAllMeasure225");
-                    board.Change(ShippedState() + "ret 9 0x0D00 0x0D00 0x0D00 0x0D00 0x0D00 0x0F00 0x1060 0x1150 0x1060 0x0F00\nret 100 16\n");
-                    Click(window, "tabPage1", "PllAllMeasure60");
-                    Click(window, "tabPage1", "GetSloopButton");
-                    Assert.Equal("140.0000000000", Text(window, "Value225"));
-                    Assert.Equal("505.0000000000", Text(window, "Value60"));
-                    // slope (505 - 140) / 375; trim (375 / 365 - 1) / 0.25 * 100 = 10.96, rounded 11
-                    Assert.Equal("1011", Text(window, "PLL_TRIM"));
-                    ((ComboBox)Find(window, "PllTrimCombo")).SelectedItem = "1011";
-                    Click(window, "tabPage1", "TrimPllWriteButton");
-                    window.Sensor.TrimRead();
-                    Assert.Equal(0x0B << 3, Convert.ToInt32(window.Sensor.Trim51h, 16) & 0x78);
+                    job(window, board);
                     window.Close();
                 }
             }
