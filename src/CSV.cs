@@ -108,10 +108,11 @@ namespace SerialCom_Test
             {
                 return false;
             }
+            StreamReader varStrage = null;
             try
             {
                 //データを読み込む
-                StreamReader varStrage =
+                varStrage =
                     new StreamReader(fileName, encording);
 
                 string varLine = varStrage.ReadLine();
@@ -145,6 +146,9 @@ namespace SerialCom_Test
             }
             catch (Exception e)
             {
+                // A bad line throws before the Close above, so the file is closed here.
+                if (varStrage != null)
+                    varStrage.Close();
                 return false;
             }
 
@@ -174,10 +178,11 @@ namespace SerialCom_Test
             {
                 return false;
             }
+            StreamReader varStrage = null;
             try
             {
                 //データを読み込む
-                StreamReader varStrage =
+                varStrage =
                     new StreamReader(fileName, encording);
 
                 string varLine = varStrage.ReadLine();
@@ -187,8 +192,8 @@ namespace SerialCom_Test
                     string[] contents_title = varLine.Split(',');
 
                     // Fields after the second are dropped. A duplicate key, or a line with no
-                    // comma (including an empty line), throws here, so the method returns false
-                    // and keeps the rows already added.
+                    // comma (including an empty line), throws here, so the method closes the file,
+                    // returns false and keeps the rows already added.
                     dic.Add(contents_title[0], contents_title[1]);
 
                     varLine = varStrage.ReadLine();
@@ -199,6 +204,8 @@ namespace SerialCom_Test
             }
             catch (Exception e)
             {
+                if (varStrage != null)
+                    varStrage.Close();
                 return false;
             }
 
@@ -371,8 +378,8 @@ namespace SerialCom_Test
         /// <returns>Result of writing file</returns>
         public static bool SeqSaveFileHeader(string fileName, bool append, List<string> list, ref StreamWriter SW)
         {
-            // Stays true, so the header is written, unless the file already exists with a
-            // non-empty first line.
+            // Stays true, so the header is written, unless the file is appended to and already
+            // exists with a non-empty first line.
             bool no_write_flag = true;		// headerの書き込みフラグ
             try
             {
@@ -384,7 +391,8 @@ namespace SerialCom_Test
                         return false;
                 }
                 // ファイル存在時にheader書き込みのフラグ処理
-                if (File.Exists(fileName))
+                // Overwriting (append false) empties the file, so its header is written again.
+                if (append && File.Exists(fileName))
                 {
                     // 最初の行が存在する場合はファイルにheaderがあるため、headerを書き込まないという状態。
                     StreamReader SR = new StreamReader(fileName, encording);        // streamreader file

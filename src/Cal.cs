@@ -64,15 +64,15 @@ namespace SerialCom_Test
         public static void MaxCountExcept(ref List<double> list, int maxCount)
         {
             // Removes at most one entry per call and checks after the caller has added, so the
-            // window settles at maxCount - 1 values. For example, with maxCount 5 the fifth add
-            // brings the count to 5 and it drops back to 4.
-            if (list.Count >= maxCount)
+            // window settles at maxCount values. For example, with maxCount 5 the sixth add
+            // brings the count to 6 and it drops back to 5.
+            if (list.Count > maxCount)
                 list.RemoveAt(0);
         }
 
         public static void MaxCountExcept(ref List<int> list, int maxCount)
         {
-            if (list.Count >= maxCount)
+            if (list.Count > maxCount)
                 list.RemoveAt(0);
         }
 
@@ -186,7 +186,7 @@ namespace SerialCom_Test
                 list.Add(newValue);
                 MaxCountExcept(ref list, maxCount);
 
-                // With maxCount of 1 or less the added value is removed again, and Average on the
+                // With maxCount of 0 or less the added value is removed again, and Average on the
                 // empty list throws InvalidOperationException.
                 return list.Average();
             }
@@ -319,12 +319,13 @@ namespace SerialCom_Test
                 foreach (char c in intstring)
                 {
                     if ((0 <= c.CompareTo('0') && c.CompareTo('9') <= 0)
-                        || c.CompareTo('.') == 0)
+                        || c.CompareTo('.') == 0 || c.CompareTo('-') == 0)
                         temp += c;
                 }
             }
 
-            return Convert.ToDouble(temp);
+            // A string with no number in it gives 0.
+            return temp == "" ? 0 : Convert.ToDouble(temp);
         }
 
         /// <summary>

@@ -111,13 +111,14 @@ public class CalculationItems
         {
         foreach (char c in intstring)
             {
-                if ( 0 <= c.CompareTo('0') && c.CompareTo('9') <= 0 || c.CompareTo('.') == 0)
+                if ( 0 <= c.CompareTo('0') && c.CompareTo('9') <= 0 || c.CompareTo('.') == 0 || c.CompareTo('-') == 0)
                 {
                     tmp += c.ToString();
                 }
             }
         }
 
-        return Convert.ToDouble(tmp);
+        // Null, or a string with no number in it, gives 0.
+        return tmp == "" ? 0 : Convert.ToDouble(tmp);
     }
 }

@@ -38,12 +38,23 @@ namespace SerialCom_Test.Tests
             var list = new List<double>();
             Cal.AverageAuto(ref list, 10, 3);
             Cal.AverageAuto(ref list, 20, 3);
-            Assert.Equal(25, Cal.AverageAuto(ref list, 30, 3));
+            Cal.AverageAuto(ref list, 30, 3);
+            Assert.Equal(30, Cal.AverageAuto(ref list, 40, 3));
             Assert.Equal(8888, Cal.AverageAuto(ref list, 8888, 3, 8888));
             Assert.Empty(list);
+            Assert.Equal(7, Cal.AverageAuto(ref list, 7, 1));
 
             var ex = new List<double> { 2, 5, 5 };
             Assert.Equal(5, Cal.AverageExMaxMinAuto(ref ex, 9, 10));
+        }
+
+        [Fact]
+        public void NumberStringsKeepTheirSignAndGiveZeroWithoutDigits()
+        {
+            Assert.Equal(-12.5, Cal.IntStringToDouble("-12.5mm"));
+            Assert.Equal(0, Cal.IntStringToDouble("mm"));
+            Assert.Equal(-3, CalculationItems.IntStringToDouble("x=-3"));
+            Assert.Equal(0, CalculationItems.IntStringToDouble(null));
         }
 
         [Fact]

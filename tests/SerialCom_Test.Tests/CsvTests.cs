@@ -33,6 +33,12 @@ namespace SerialCom_Test.Tests
             Assert.True(CSV.SeqSaveFileHeader(path, true, new List<string> { "Range1", "ERROR" }, ref sw));
             sw.Close();
             Assert.Single(File.ReadAllLines(path));
+
+            // Overwriting starts the file again with its header.
+            File.AppendAllText(path, "123,0x00,\r\n");
+            Assert.True(CSV.SeqSaveFileHeader(path, false, new List<string> { "Range1", "ERROR" }, ref sw));
+            sw.Close();
+            Assert.Equal(new[] { "Range1,ERROR," }, File.ReadAllLines(path));
             File.Delete(path);
         }
 
