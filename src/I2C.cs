@@ -27,12 +27,13 @@ namespace SerialCom_Test
         public DelegateAppErrorEvent I2CErrorEvent;
 
         /// <summary>
-        /// This overload stores only the port; the error callback is dropped, so I2CErrorEvent
-        /// stays null.
+        /// This overload's error callback takes no arguments; I2CErrorEvent calls it without the
+        /// error code.
         /// </summary>
         public I2C(ref SerialCom SerialCom_Ins, DelegateI2CErrorEvent i2cErrorEvent)
         {
             this.SerialCom = SerialCom_Ins;
+            I2CErrorEvent = (error, ex) => i2cErrorEvent();
         }
 
         public I2C(SerialCom SerialCom_Ins, DelegateAppErrorEvent errorEvent)
@@ -87,14 +88,15 @@ namespace SerialCom_Test
             string Length;
             string SendData;
 
+            // Each byte is sent as two hex digits, as in the int-address overload.
             for (int i = 0; i < length; i++)
-                Address = Address + data[i];
+                Address = Address + Int2string(data[i], 16);
             Length = length.ToString();
             // Pads the count to two digits, e.g. 5 becomes "05"; counts above 99 are sent as three
             // digits.
             if (Length.Length < 2)
                 Length = "0" + Length;
-            SendData = '6' + address.ToString() + 'h' + Length + data.ToString();
+            SendData = '6' + address.ToString() + 'h' + Length + Address;
 
             I2CSend(SendData, TransferType.Read);
             return SerialCom.ReadData;

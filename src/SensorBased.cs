@@ -73,6 +73,11 @@ namespace SerialCom_Test
         public bool FlagStart = true;
 
         /// <summary>
+        /// Guards FlagStart's check and set in Measurement.
+        /// </summary>
+        private readonly object FlagStartLock = new object();
+
+        /// <summary>
         /// 測定周期
         /// </summary>
         public System.Timers.Timer SensorTimer = new System.Timers.Timer();
@@ -167,17 +172,27 @@ namespace SerialCom_Test
         public void Measurement()
         {
             // System.Timers raises Elapsed on pool threads, so ticks can overlap. A tick that
-            // arrives while another is measuring is skipped.
-            if (FlagStart == false)
-                return;
+            // arrives while another is measuring is skipped; the lock makes the check and the set
+            // one step.
+            lock (FlagStartLock)
+            {
+                if (FlagStart == false)
+                    return;
 
-            FlagStart = false;
+                FlagStart = false;
+            }
 
-            // Rechecked so a tick already queued when Stop ran does not start a measurement.
-            if (SensorTimer.Enabled)
-                MeasurementSensor();
-
-            FlagStart = true;
+            try
+            {
+                // Rechecked so a tick already queued when Stop ran does not start a measurement.
+                if (SensorTimer.Enabled)
+                    MeasurementSensor();
+            }
+            finally
+            {
+                // Also after a failed measurement, so later ticks and StopAppMeasurement go on.
+                FlagStart = true;
+            }
         }
 
         /// <summary>

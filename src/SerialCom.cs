@@ -178,7 +178,7 @@ namespace SerialCom_Test
                 if (SerialPort1.IsOpen)
                     SerialPort1.Close();
 
-                MessageBox.Show(ex.Message);
+                SerialError(AppErrorHandler.SerialError, ex);
             }
         }
 
@@ -263,6 +263,8 @@ namespace SerialCom_Test
             }
             catch (Exception ex)
             {
+                // A failed write releases the next Send too.
+                SendEvent.Set();
                 MessageBox.Show(ex.Message);
             }
         }
@@ -290,8 +292,8 @@ namespace SerialCom_Test
             RawData += Encoding.UTF8.GetString(data);
             ReadData = "";
 
-            // Fewer than 3 characters are kept for the next read. Text that matches no known
-            // header discards the whole buffer.
+            // Fewer than 3 characters, or the start of the version banner, are kept for the next
+            // read. Text that matches no known header discards the whole buffer.
             if (RawData != null && RawData.Length >= 3)
             {
                 if (RawData.Substring(0, 3).Equals("SOP"))
@@ -309,16 +311,17 @@ namespace SerialCom_Test
                         if (RawData.Substring(i, 1).Equals("P"))
                         {
                             // For example, "SC1AP" yields ReadData "1A" and raises "SC1AP". Bytes
-                            // after the P stay in RawData.
+                            // after the P stay in RawData for the next read.
                             ReadData += RawData.Substring(2, i - 2);
                             FlagDataRead = true;
                             RawData = RawData.Remove(0, i + 1);
 
                             SensorEvent.Invoke(StartData0 + ReadData + "P");
+                            break;
                         }
                     }
                 }
-                else if (RawData.Length >= 12 && RawData.Substring(0, 12).Equals("Software ver"))
+                else if ("Software ver".StartsWith(RawData.Substring(0, Math.Min(RawData.Length, 12)), StringComparison.Ordinal))
                 {
                     // The banner needs 27 characters: a 13-character prefix and a 14-character
                     // version. Until all of them arrive the buffer is kept.

@@ -29,6 +29,43 @@ namespace SerialCom_Test.Tests
                 Assert.Equal("12405A", board.I2C.I2CSeqRead(0x50, 3));
         }
 
+        /// <summary>
+        /// The string-address sequential write sends its bytes as two hex digits each.
+        /// </summary>
+        [Fact]
+        public void SequentialWriteWithAStringAddressWritesTheBytes()
+        {
+            using (var board = new StandInBoard(State))
+            {
+                board.I2C.I2CSeqWrite("47", 2, new[] { 0x12, 0xAB });
+                Assert.Equal("12AB", board.I2C.I2CSeqRead(0x47, 2));
+            }
+        }
+
+        /// <summary>
+        /// Two frames in one read are reported one by one; a banner split over two reads is
+        /// kept until it is whole.
+        /// </summary>
+        [Fact]
+        public void FramesArrivingTogetherOrSplitAreParsedWhole()
+        {
+            using (var board = new StandInBoard(State))
+            {
+                var frames = new List<string>();
+                board.Serial.SensorEvent = frames.Add;
+                board.Reply("SCFFPSC12405AP");
+                board.Serial.DataReceived();
+                board.Serial.DataReceived();
+                Assert.Equal(new[] { "SCFFP", "SC12405AP" }, frames);
+
+                board.Reply("Softw");
+                board.Serial.DataReceived();
+                board.Reply("are ver 1.23.4-twopart");
+                board.Serial.DataReceived();
+                Assert.Equal("1.23.4-twopart", board.Serial.SoftwareVersion);
+            }
+        }
+
         [Fact]
         public void InitSensorTakesTheSoftwareVersionFromTheBanner()
         {
@@ -52,6 +89,31 @@ namespace SerialCom_Test.Tests
                 Assert.Equal(AppErrorHandler.I2CError, Assert.Single(board.Errors));
                 Assert.False(board.Serial.IsOpen);
             }
+            // The constructor that takes an error callback without arguments calls it too.
+            using (var board = new StandInBoard(State))
+            {
+                bool raised = false;
+                var serial = board.Serial;
+                var i2c = new I2C(ref serial, () => raised = true);
+                board.Board.Kill();
+                board.Board.WaitForExit();
+                i2c.I2CRead(0x47);
+                Assert.True(raised);
+            }
+        }
+
+        /// <summary>
+        /// A measurement that throws still lets the next tick measure.
+        /// </summary>
+        [Fact]
+        public void FailedMeasurementLeavesTheNextTickFree()
+        {
+            var sensor = new Sensor(new I2C(null, (DelegateAppErrorEvent)null)) { Fail = true };
+            sensor.SensorTimer.Interval = 3600000;
+            sensor.SensorTimer.Start();
+            Assert.Throws<InvalidOperationException>(() => sensor.Measurement());
+            Assert.True(sensor.FlagStart);
+            sensor.SensorTimer.Stop();
         }
 
         /// <summary>
@@ -59,8 +121,13 @@ namespace SerialCom_Test.Tests
         /// </summary>
         class Sensor : SensorBased
         {
+            public bool Fail;
             public Sensor(I2C i2c) : base(i2c, () => { }, data => { }, i2c.I2CErrorEvent) { }
-            public override void MeasurementSensor() { }
+            public override void MeasurementSensor()
+            {
+                if (Fail)
+                    throw new InvalidOperationException("bus read error");
+            }
             public override void InitRegiData() { }
             public override void InitParams() { }
         }
@@ -101,6 +168,16 @@ namespace SerialCom_Test.Tests
             DelegateAppErrorEvent error = (e, ex) => Errors.Add(e);
             Serial = new SerialCom(error, data => { }, AppPort);
             I2C = new I2C(Serial, error);
+        }
+
+        /// <summary>
+        /// Sends text to the program as if the board had answered it.
+        /// </summary>
+        public void Reply(string text)
+        {
+            using (var port = new FileStream(AppPort + ".board", FileMode.Open, FileAccess.Write))
+                port.Write(System.Text.Encoding.ASCII.GetBytes(text), 0, text.Length);
+            Thread.Sleep(200);
         }
 
         /// <summary>
