@@ -1511,9 +1511,9 @@ namespace SerialCom_Test
             int XTalkRef1 = 0;
             if (FlagXtalkSoftUpdate)
             {
-                // The choice between the high- and low-current value is made from
-                // VcselBiasCurrent_Combo, while ModeSwiching uses VcselCurrent_Combo.Value.
-                if (VcselBiasCurrent_Combo.SelectedIndex == 15)
+                // The high- or low-current value is chosen by the drive current, as in
+                // ModeSwiching.
+                if (VcselCurrent_Combo.Value == 15)
                 {
                     data_xtalk = data_xtalk_ih;
                     XTalkRef1 = data_xtalk_ih;
@@ -2365,14 +2365,15 @@ namespace SerialCom_Test
         /// <summary>
         /// Offset calibration against a target at STD_DISTANCE, 100 mm unless given. The optional
         /// arguments are the number of frames, then the distance. Mode switching and auto VHV are
-        /// turned off for the run. The factory VSPAD/VS1 are marked −1 until the run succeeds, then
+        /// turned off for the run; they, the mode and the panel are restored after it, also when it
+        /// fails. The factory VSPAD/VS1 are marked −1 until the run succeeds, then
         /// set from the automatic results.
         /// </summary>
         public virtual bool PerformOffsetCalibrationMode(int mode, params int[] count_distance)
         {
             bool AutoMode = FlagAutoMeasurementModeChange;
             FlagAutoMeasurementModeChange = false;
-            bool FlagAutoVHV = false;
+            bool FlagAutoVHV = FlagAutoUpdateVHV;
             FlagAutoUpdateVHV = false;
             int PreMode = MeasurementMode_Combo.SelectedIndex;
             double aveRange1_PreMode = 0;
@@ -2410,6 +2411,10 @@ namespace SerialCom_Test
             }
             if (GetDataAverageForCalibration(NUM_MEASUREMENT, ref aveRange1_PreMode, ref aveRange1WAF_PreMode) == false)
             {
+                MeasurementMode_Combo.SelectedIndex = PreMode;
+                FlagAutoMeasurementModeChange = AutoMode;
+                FlagAutoUpdateVHV = FlagAutoVHV;
+                PANEL_Combo.SelectedIndex = PreIndex;
                 return false;
             }
 
@@ -2432,7 +2437,10 @@ namespace SerialCom_Test
             {
                 DataOffset = 0;
                 DataOffsetWAF = 0;
+                MeasurementMode_Combo.SelectedIndex = PreMode;
                 FlagAutoMeasurementModeChange = AutoMode;
+                FlagAutoUpdateVHV = FlagAutoVHV;
+                PANEL_Combo.SelectedIndex = PreIndex;
                 return false;
             }
             if (mode == DISTANCE)
@@ -2453,18 +2461,20 @@ namespace SerialCom_Test
             double WAF_After_Offset = aveRange1WAF_PreMode;
             if (GetDataAverageForCalibration(NUM_MEASUREMENT, ref Xtalk_After_Offset, ref WAF_After_Offset) == false)
             {
+                MeasurementMode_Combo.SelectedIndex = PreMode;
+                FlagAutoMeasurementModeChange = AutoMode;
+                FlagAutoUpdateVHV = FlagAutoVHV;
+                PANEL_Combo.SelectedIndex = PreIndex;
                 return false;
             }
+            DataOffsetAfter = (int)Math.Round(Xtalk_After_Offset, MidpointRounding.AwayFromZero);
+            DataOffsetWAFAfter = (int)Math.Round(WAF_After_Offset, MidpointRounding.AwayFromZero);
             if (MeasurementSpeedMode_Combo.SelectedIndex == FAST_MODE)
             {
                 DataOffsetWAFAfter = 0;
             }
-            DataOffsetAfter = (int)Math.Round(Xtalk_After_Offset, MidpointRounding.AwayFromZero);
-            DataOffsetWAFAfter = (int)Math.Round(WAF_After_Offset, MidpointRounding.AwayFromZero);
             MeasurementMode_Combo.SelectedIndex = PreMode;
             FlagAutoMeasurementModeChange = AutoMode;
-            // FlagAutoVHV is false here, so automatic VHV updating stays off after a successful
-            // calibration.
             FlagAutoUpdateVHV = FlagAutoVHV;
             PANEL_Combo.SelectedIndex = PreIndex;
             GetDataVHVVS1();
@@ -2603,6 +2613,9 @@ namespace SerialCom_Test
             // The limit 500 / 80000 is 0.00625.
             if (xtalkAveValue > 0.00625)// 500 / 80000
             {
+                OffSensor();
+                MeasurementMode_Combo.SelectedIndex = (prePanel);
+                TwoPeakTH_Numeric.Value = preTwoPeakTH;
                 return false;
             }
             DataXTalkRefRate = (float)xtalkAveValue;

@@ -649,6 +649,8 @@ namespace SerialCom_Test
 
             if (avgXTalkRefRate > 0.00625)
             {
+                OffSensor();
+                TwoPeakTH_Numeric.Value = tmpTwoPeak;
                 return false;
             }
             else
@@ -1140,7 +1142,8 @@ namespace SerialCom_Test
             ClearCalibration();
 
             var beforPanel = PANEL_Combo.SelectedIndex;
-            // The panel is held at 68 during the measurement and restored afterwards.
+            // The panel is held at 68 during the measurement and restored afterwards, also when the
+            // calibration fails.
             PANEL_Combo.Value = 68;
 
             InitData();
@@ -1160,6 +1163,10 @@ namespace SerialCom_Test
             bool res = GetDataAverageForCalibration(countDistance, ref fDistanceLsb_Val, ref fDistanceWafLsb_Val);
             if (res == false)
             {
+                MeasurementMode_Combo.SelectedIndex = beforMode;
+                FlagAutoMeasurementModeChange = beforModeChange;
+                FlagAutoUpdateVHV = befforUpdateVHV;
+                PANEL_Combo.SelectedIndex = beforPanel;
                 return false;
             }
             DataOffsetBefore = (int)Math.Round((double)fDistanceLsb_Val, MidpointRounding.AwayFromZero);
@@ -1180,10 +1187,13 @@ namespace SerialCom_Test
             if (DataOffset <= -75 || DataOffset >= 75 ||
                 DataOffsetWAF <= -75 || DataOffsetWAF >= 75)
             {
-                // On rejection both offsets are zeroed and false is returned.
+                // On rejection both offsets are zeroed, the settings restored and false is returned.
                 DataOffset = 0;
                 DataOffsetWAF = 0;
+                MeasurementMode_Combo.SelectedIndex = beforMode;
                 FlagAutoMeasurementModeChange = beforModeChange;
+                FlagAutoUpdateVHV = befforUpdateVHV;
+                PANEL_Combo.SelectedIndex = beforPanel;
                 return false;
             }
             if (mode == DISTANCE)
@@ -1202,14 +1212,18 @@ namespace SerialCom_Test
             res = GetDataAverageForCalibration(countDistance, ref fDistanceLsb_Val, ref fDistanceWafLsb_Val);
             if (res == false)
             {
+                MeasurementMode_Combo.SelectedIndex = beforMode;
+                FlagAutoMeasurementModeChange = beforModeChange;
+                FlagAutoUpdateVHV = befforUpdateVHV;
+                PANEL_Combo.SelectedIndex = beforPanel;
                 return false;
             }
+            DataOffsetAfter = (int)Math.Round((double)fDistanceLsb_Val, MidpointRounding.AwayFromZero);
+            DataOffsetWAFAfter = (int)Math.Round((double)fDistanceWafLsb_Val, MidpointRounding.AwayFromZero);
             if (MeasurementSpeedMode_Combo.SelectedIndex == FAST_MODE)
             {
                 DataOffsetWAFAfter = 0;
             }
-            DataOffsetAfter = (int)Math.Round((double)fDistanceLsb_Val, MidpointRounding.AwayFromZero);
-            DataOffsetWAFAfter = (int)Math.Round((double)fDistanceWafLsb_Val, MidpointRounding.AwayFromZero);
 
             MeasurementMode_Combo.SelectedIndex = beforMode;
             FlagAutoMeasurementModeChange = beforModeChange;

@@ -81,27 +81,58 @@ namespace SerialCom_Test.Tests
         /// <summary>
         /// With the console log on, a refused offset calibration (140 mm measured, 300 asked) shows
         /// its message on the UI thread: it is answered, the window goes on handling events, the
-        /// button comes back and the short offsets stay 0.
+        /// button comes back and the short offsets stay 0. A refused run, for its offset or for
+        /// an error in its frames (a zero reference pulse width), gives back the panel and the
+        /// VHV auto update it had.
         /// </summary>
         [Fact]
         public void EvaluationWindowAnswersARefusedOffsetWithTheLogOn()
         {
-            Run<MainFormEva03VT>(ShippedState(), (window, board) =>
+            Run<EvaluationWindow>(ShippedState(), (window, board) =>
             {
                 ((TabControl)Find(window, "TabControlMain")).SelectedTab = (TabPage)Find(window, "ConsoleTab");
                 ((CheckBox)Find(window, "LogCheckbox")).Checked = true;
-                Find(window, "OffsetTargetBox").Text = "300";
+                ((CheckBox)Find(window, "VHVAutoUpdateCheckBox")).Checked = true;
+                foreach (string state in new[] { ShippedState(), ShippedState().Replace("0x0A00 0x0C80", "0x0A00 0x0000") })
+                {
+                    board.Change(state);
+                    Find(window, "OffsetTargetBox").Text = state == ShippedState() ? "300" : "140";
+                    bool answered = false;
+                    Answer(form => form.Text == "OFFSET FAILED", form =>
+                    {
+                        answered = true;
+                        form.Controls.OfType<Button>().First().PerformClick();
+                    });
+                    Click(window, "OffsetCalibTab", "OffsetStartButton");
+                    PumpUntil(() => answered && Find(window, "OffsetStartButton").Enabled);
+                    Assert.True(answered);
+                    Assert.True(Find(window, "OffsetStartButton").Enabled);
+                    Assert.Equal("0", Text(window, "OffsetValueShort1"));
+                    Assert.Equal(0, window.Sensor.PANEL_Combo.SelectedIndex);
+                    Assert.True(window.Sensor.FlagAutoUpdateVHV);
+                }
+            });
+        }
+
+        /// <summary>
+        /// A crosstalk above the limit (0x0500, 0.0078) is refused; the two-peak threshold set on
+        /// the settings tab comes back.
+        /// </summary>
+        [Fact]
+        public void EvaluationWindowRefusesAHighCrosstalkAndKeepsItsThreshold()
+        {
+            Run<MainFormEva03VT>(ShippedState().Replace("reg 0x18 0x06 0x04", "reg 0x18 0x00 0x05"), (window, board) =>
+            {
+                ((NumericUpDown)Find(window, "TwoPeakTH_Numeric")).Value = 30;
                 bool answered = false;
-                Answer(form => form.Text == "OFFSET FAILED", form =>
+                Answer(form => form.Text == "CROSSTALK FAILED", form =>
                 {
                     answered = true;
                     form.Controls.OfType<Button>().First().PerformClick();
                 });
-                Click(window, "OffsetCalibTab", "OffsetStartButton");
-                PumpUntil(() => answered && Find(window, "OffsetStartButton").Enabled);
+                Click(window, "XTalkCalibTab", "XtalkStartButton");
                 Assert.True(answered);
-                Assert.True(Find(window, "OffsetStartButton").Enabled);
-                Assert.Equal("0", Text(window, "OffsetValueShort1"));
+                Assert.Equal(30, ((NumericUpDown)Find(window, "TwoPeakTH_Numeric")).Value);
             });
         }
 
