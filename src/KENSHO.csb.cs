@@ -176,6 +176,11 @@ namespace SerialCom_Test
 
         private void button1_Click(object sender, EventArgs e)
         {        
+            if (csvs.Count == 0)
+            {
+                MessageBox.Show("Please select file");
+                return;
+            }
             richTextBox1.Clear();
             ////////////////////////////////////////////////////////////////////////////////////////
             //計算に使うデータ
@@ -355,11 +360,12 @@ namespace SerialCom_Test
         }
 
         /// <summary>
-        /// Picks files and loads them into csvs. The names are kept in files, not FileNames.
+        /// Picks files and loads them into csvs. The names are kept in files and in FileNames,
+        /// which the output pairs with csvs.
         /// </summary>
         private void ImportCSVsButton_Click(object sender, EventArgs e)
         {
-            files = importCSV.SelectReadFiles();
+            FileNames = files = importCSV.SelectReadFiles();
             if (files.Length < 0)
             {
                 return;
@@ -420,7 +426,7 @@ namespace SerialCom_Test
                 headerList.Add("SIGNAL_COUNT1" + sup2);
                 headerList.Add("AMB_COUNT1" + sup2);
                 headerList.Add("CONV_TIME1" + sup2);
-                if (Name == "Return")
+                if (Name == "RETURN")
                 {
                     headerList.Add("SIGNALCOUNT3" + sup2);
                 }
@@ -432,7 +438,7 @@ namespace SerialCom_Test
                 headerList.Add("SIGNALCOUNT2" + sup2);
                 headerList.Add("AMB_COUNT2" + sup2);
                 headerList.Add("CONV_TIME2" + sup2);
-                if (Name == "Return")
+                if (Name == "RETURN")
                 {
                     headerList.Add("SIGNALCOUNT4" + sup2);
                 }
@@ -470,7 +476,7 @@ namespace SerialCom_Test
                 if (Name == "REF")
                 {
                     headerList.Add("maxbin_" + Name);
-                    headerList.Add("maxbin_" + Name);
+                    headerList.Add("maxbin2_" + Name);
                     headerList.Add("fine_" + Name);
                     headerList.Add("pw_" + Name);
                     headerList.Add("conv_rate_" + Name);
@@ -623,7 +629,7 @@ namespace SerialCom_Test
                         headerList.Add("SIGNAL_COUNT1" + sup);
                         headerList.Add("AMB_COUNT1" + sup);
                         headerList.Add("CONV_TIME1" + sup);
-                        if (Name == "Return")
+                        if (Name == "RETURN")
                         {
                             headerList.Add("SIGNALCOUNT3" + sup);
                         }
@@ -635,7 +641,7 @@ namespace SerialCom_Test
                         headerList.Add("SIGNALCOUNT2" + sup);
                         headerList.Add("AMB_COUNT2" + sup);
                         headerList.Add("CONV_TIME2" + sup);
-                        if (Name == "Return")
+                        if (Name == "RETURN")
                         {
                             headerList.Add("SIGNALCOUNT4" + sup);
                         }
@@ -673,7 +679,7 @@ namespace SerialCom_Test
                         if (Name == "REF")
                         {
                             headerList.Add("maxbin_" + Name);
-                            headerList.Add("maxbin_" + Name);
+                            headerList.Add("maxbin2_" + Name);
                             headerList.Add("fine_" + Name);
                             headerList.Add("pw_" + Name);
                             headerList.Add("conv_rate_" + Name);

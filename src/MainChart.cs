@@ -150,7 +150,8 @@ namespace SerialCom_Test
                 Chart1.Series[seriesIndex].IsVisibleInLegend = true;
             }
             else
-                Chart1.Series.Add("2nd");
+                // Series names must be unique, so an unnamed series is named by its position.
+                Chart1.Series.Add("Series" + (seriesIndex + 1));
 
             Chart1.Series[seriesIndex].ChartType = chartType;
             Chart1.Series[seriesIndex].Color = color;
