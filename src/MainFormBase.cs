@@ -33,6 +33,10 @@ namespace SerialCom_Test
         protected DelegateAppErrorEvent ErrorEvent;
 
         protected StreamWriter SW;
+        /// <summary>
+        /// SW is written on a worker thread and closed on the UI thread too; both take this lock.
+        /// </summary>
+        private readonly object SWLock = new object();
         protected List<string> HeaderList;
         protected List<string> DataList;
 
@@ -234,45 +238,52 @@ namespace SerialCom_Test
         {
             var task = Task.Factory.StartNew(() =>
             {
-                if (CsvCheckBox.Checked == true && FlagCSV == true)
+                lock (SWLock)
                 {
-
-                    // Count reached zero: unchecking the box runs CSVCheckedChange, which resets
-                    // the count to -1 and closes the file.
-                    if (SaveCount <= 0)
+                    if (CsvCheckBox.Checked == true && FlagCSV == true)
                     {
-                        CsvCheckBox.Checked = false;
+
+                        // Count reached zero: unchecking the box runs CSVCheckedChange, which resets
+                        // the count to -1 and closes the file. This runs on a worker thread, so the
+                        // controls are changed on the UI thread.
+                        if (SaveCount <= 0)
+                        {
+                            this.BeginInvoke(new Action(() => CsvCheckBox.Checked = false));
+                            if (SW != null)
+                            {
+                                SW.Close();
+                            }
+                            return;
+                        }
+
+                        InputData2List();
+
+                        this.BeginInvoke(new Action(() =>
+                        {
+                            SavingLabel.Text = "SAVING...";
+                            SavingLabel.BackColor = Color.LightGreen;
+                        }));
+
+
+                        // CSV保存処理
+                        if (!CSV.SeqSaveFile(SW, true, DataList))
+                        {
+                            // A failed write forces the count to 0, so after the decrement below the
+                            // next call stops saving.
+                            SaveCount = 0;
+                        }
+
+                        // Example: starting at 3, three rows are written and the fourth call ends the
+                        // session.
+                        SaveCount--;
+
+                    }
+                    else
+                    {
                         if (SW != null)
                         {
                             SW.Close();
                         }
-                        return;
-                    }
-
-                    InputData2List();
-
-                    SavingLabel.Text = "SAVING...";
-                    SavingLabel.BackColor = Color.LightGreen;
-
-
-                    // CSV保存処理
-                    if (!CSV.SeqSaveFile(SW, true, DataList))
-                    {
-                        // A failed write forces the count to 0, so after the decrement below the
-                        // next call stops saving.
-                        SaveCount = 0;
-                    }
-
-                    // Example: starting at 3, three rows are written and the fourth call ends the
-                    // session.
-                    SaveCount--;
-
-                }
-                else
-                {
-                    if (SW != null)
-                    {
-                        SW.Close();
                     }
                 }
            
@@ -364,9 +375,12 @@ namespace SerialCom_Test
             else
             {
 
-                if (SW != null)
+                lock (SWLock)
                 {
-                    SW.Close();
+                    if (SW != null)
+                    {
+                        SW.Close();
+                    }
                 }
 
                 SaveCount = -1;

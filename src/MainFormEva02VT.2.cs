@@ -192,9 +192,7 @@ namespace SerialCom_Test
 				if (ReturnRef == "REF")
 				{
 					HeaderList.Add("maxbin_" + ReturnRef);
-					// This name appears twice, so the header keeps the same column count as the
-					// return block.
-					HeaderList.Add("maxbin_" + ReturnRef);
+					HeaderList.Add("maxbin2_" + ReturnRef);
 					HeaderList.Add("fine_" + ReturnRef);
 					HeaderList.Add("pw_" + ReturnRef);
 					HeaderList.Add("conv_rate_" + ReturnRef);
@@ -244,7 +242,7 @@ namespace SerialCom_Test
 				
 				RangeCalValue.Text, PROXValue.Text,
 				ErrorCalLabel.Text, Range1WAFError.Text,
-				MeasurementMode, VspadFactoryLabel.Text,
+				MeasurementMode, Sensor1.flag_update.ToString(),
 				XtalkRefRateValue.Text, "0x" + Sensor1.ErrorHandling.ToString("x"), 
 				Sensor1.hv_vs1_change.ToString(),  Sensor1.Sum.ToString("f3"), Sensor1.keep_sigref_n.ToString("f3"), 
 				
@@ -455,9 +453,9 @@ namespace SerialCom_Test
 			else
 			{
 				// A negative trim is stored as the inverse of (magnitude − 1), which is two's
-				// complement, keeping only the upper nibble. For example, magnitude 3 gives
-				// ~(byte)2 = 0xFD, which masks to 0xF0.
-				ColumnsNumber = (((~(byte)((int)TrimRound - 1)) & 0xF0));
+				// complement, keeping the low nibble as a 4-bit code. For example, magnitude 3
+				// gives ~(byte)2 = 0xFD, which masks to 0x0D.
+				ColumnsNumber = (((~(byte)((int)TrimRound - 1)) & 0x0F));
 			}
 			var str = Convert.ToString(ColumnsNumber, 2);
 
@@ -494,9 +492,9 @@ namespace SerialCom_Test
 				Sensor1.TrimRead();
 				int Regi51hTrim1 = Convert.ToInt16(Sensor1.Trim51h, 16);
 				// The binary code from the combo box is shifted into bit 3 and above of register
-				// 0x51. Bits 7, 2 and 1 are kept, and bit 0 and bits 3–6 are cleared before the
+				// 0x51. Bits 7 and 2-0 (the OSC trim) are kept, and bits 3–6 are cleared before the
 				// code is OR'd in.
-				Regi51hTrim1 = (Regi51hTrim1 & 0x86) | (dataBits << 3);
+				Regi51hTrim1 = (Regi51hTrim1 & 0x87) | (dataBits << 3);
 				I2C.I2CWrite(0x51, Regi51hTrim1);
 				Regi51hTrim1_Numeric.Value = Regi51hTrim1;
 			}

@@ -46,13 +46,23 @@ namespace SerialCom_Test
             }
 
 
+            // Convert.ToInt32 throws on empty or non-numeric box text; the message is shown
+            // before any button is disabled.
+            int OffsetCNTvalue, OffsetDistance;
+            try
+            {
+                OffsetCNTvalue = Convert.ToInt32(OffsetCountBox.Text);
+                OffsetDistance = Convert.ToInt32(OffsetTargetBox.Text);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+                return;
+            }
+
             OffsetStartButton.BackColor = Color.Orange;
             OffsetStartButton.Enabled = false;
             StartButton.Enabled = false;
-
-            // Convert.ToInt32 throws on empty or non-numeric box text.
-            int OffsetCNTvalue = Convert.ToInt32(OffsetCountBox.Text);
-            int OffsetDistance = Convert.ToInt32(OffsetTargetBox.Text);
 
             // Calibration always uses PS mode at normal speed, whatever the user selected, so
             // flag_MeasMode read below is always PS.

@@ -65,7 +65,7 @@ namespace SerialCom_Test
 
             HeaderList = new List<string>()
             {"Range1", "OFFSET_Long1", "OFFSET_Long2", "OFFSET_Short1", "OFFSET_Short2",
-             "CROSSTALK_Data","ERROR"};
+             "CROSSTALK_Data","ERROR","ERROR_NAME"};
             if (TargetUser == MainFormBase02VT.USER_DEBUG)
             {
                 HeaderList.Add("ErrorA");
@@ -94,8 +94,7 @@ namespace SerialCom_Test
         protected override void InputData2List()
         {
             // The order here must match HeaderList. The raw status is logged as two-digit hex, so
-            // 0x85 becomes "0x85". The joined error names are added after it, which makes DataList
-            // one entry longer than HeaderList.
+            // 0x85 becomes "0x85". The joined error names are added after it, under ERROR_NAME.
             DataList = new List<string>()
             { RangeCal1Value.Text,
               OffsetValueLong1.Text,

@@ -49,13 +49,24 @@ namespace SerialCom_Test
                 // share the serial port.
                 if (TimerFlag) { System.Windows.Forms.MessageBox.Show("Please Stop Sensor"); return; }
 
+                // Convert.ToInt32 throws FormatException on non-numeric text and OverflowException
+                // outside the int range; an empty box gives FormatException. The message is shown
+                // before any button is disabled.
+                int count, distance;
+                try
+                {
+                    count = Convert.ToInt32(OffsetCountBox.Text);
+                    distance = Convert.ToInt32(OffsetTargetBox.Text);
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message);
+                    return;
+                }
+
                 OffsetStartButton.BackColor = Color.Orange;
                 OffsetStartButton.Enabled = false;
                 StartButton.Enabled = false;
-                // Convert.ToInt32 throws FormatException on non-numeric text and OverflowException
-                // outside the int range; an empty box gives FormatException.
-                int count = Convert.ToInt32(OffsetCountBox.Text);
-                int distance = Convert.ToInt32(OffsetTargetBox.Text);
 
                 // OFFSETキャリブレーション実行
                 MeasurementMode_Combo.SelectedIndex = Sensor1.PS;
@@ -90,7 +101,7 @@ namespace SerialCom_Test
             HeaderList = new System.Collections.Generic.List<string>{"Range1",
                                                               "ERROR",
                                                               "OFFSET1","OFFSET2",
-                                                              "CROSSTALK"};
+                                                              "CROSSTALK", "ERROR_NAME"};
             // Debugモード
 
             if (TargetUser == MainFormBase02VT.USER_DEBUG)

@@ -116,9 +116,12 @@ namespace SerialCom_Test
                     }
                 }
                 // Each completed row also added one spare row, so the last one is removed. With no
-                // file rowCount stays 0 and this indexes row -1.
-                Map.Rows.Remove(Map.Rows[rowCount - 1]);
-                DataGridRow = rowCount - 1;
+                // file rowCount stays 0, no row was added and DataGridRow stays 0.
+                if (rowCount > 0)
+                {
+                    Map.Rows.Remove(Map.Rows[rowCount - 1]);
+                    DataGridRow = rowCount - 1;
+                }
             }
 
             Map.Columns[1].Width = 70;
@@ -138,12 +141,14 @@ namespace SerialCom_Test
 
             BinaryFormatter formatter = new BinaryFormatter();
             formatter.Binder = new StringListBinder();
-            FileStream fs = new FileStream(fileName, FileMode.Open);
+            // using closes the file also when Deserialize throws.
+            using (FileStream fs = new FileStream(fileName, FileMode.Open))
+            {
+                List<string> datalist = (List<string>)formatter.Deserialize(fs);
+                fs.Close();
 
-            List<string> datalist = (List<string>)formatter.Deserialize(fs);
-            fs.Close();
-
-            return datalist;
+                return datalist;
+            }
         }
 
         /// <summary>
@@ -176,7 +181,8 @@ namespace SerialCom_Test
                 int Clm = Map.CurrentCell.ColumnIndex;
                 int Row = Map.CurrentCell.RowIndex;
 
-                if (Clm >= 2 && Clm != 10)
+                // A click on a column header (row -1) changes no bit.
+                if (e.RowIndex >= 0 && Clm >= 2 && Clm != 10)
                 {
                     // Reads the current byte from column 10, e.g. "0x5A" gives 0x5A.
                     int BinData = Convert.ToInt32(((string)Map.Rows[Row].Cells[10].Value).Substring(2, 2), 16);
@@ -213,9 +219,9 @@ namespace SerialCom_Test
             try
             {
                 // Waits only 500 ms so a repaint during a long bus transfer is skipped instead of
-                // blocking the UI.
+                // blocking the UI. An abandoned mutex is owned all the same.
                 try { success = Mutex.WaitOne(500); }
-                catch (AbandonedMutexException ex) { MessageBox.Show(ex.Message); }
+                catch (AbandonedMutexException ex) { MessageBox.Show(ex.Message); success = true; }
 
                 if (!success)
                     return;
@@ -235,7 +241,9 @@ namespace SerialCom_Test
             }
             finally
             {
-                Mutex.ReleaseMutex();
+                // Only a wait that got the mutex releases it.
+                if (success)
+                    Mutex.ReleaseMutex();
             }
         }
 
@@ -332,8 +340,9 @@ namespace SerialCom_Test
 
             try
             {
+                // An abandoned mutex is owned all the same, so the read goes on.
                 try { success = Mutex.WaitOne(); }
-                catch (AbandonedMutexException) { }
+                catch (AbandonedMutexException) { success = true; }
 
                 if (!success)
                     return;
