@@ -2366,8 +2366,8 @@ namespace SerialCom_Test
         /// Offset calibration against a target at STD_DISTANCE, 100 mm unless given. The optional
         /// arguments are the number of frames, then the distance. Mode switching and auto VHV are
         /// turned off for the run; they, the mode and the panel are restored after it, also when it
-        /// fails. The factory VSPAD/VS1 are marked −1 until the run succeeds, then
-        /// set from the automatic results.
+        /// fails. The factory VSPAD/VS1 are marked −1 until the run succeeds, then set from the
+        /// automatic results.
         /// </summary>
         public virtual bool PerformOffsetCalibrationMode(int mode, params int[] count_distance)
         {

@@ -227,7 +227,7 @@ namespace SerialCom_Test.Tests
                         release.Set();
                         holder.Join();
                     }
-                    Assert.Equal("0xFF", grid.Rows[0x51].Cells[10].Value);
+                    Assert.Equal("White", grid.Rows[0x51].Cells[2].Style.BackColor.Name);
                 });
             }
             finally
