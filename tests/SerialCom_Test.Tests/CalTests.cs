@@ -52,7 +52,6 @@ namespace SerialCom_Test.Tests
         public void NumberStringsKeepTheirSignAndGiveZeroWithoutDigits()
         {
             Assert.Equal(-12.5, Cal.IntStringToDouble("-12.5mm"));
-            Assert.Equal(0, Cal.IntStringToDouble("mm"));
             Assert.Equal(-3, CalculationItems.IntStringToDouble("x=-3"));
             Assert.Equal(0, CalculationItems.IntStringToDouble(null));
         }

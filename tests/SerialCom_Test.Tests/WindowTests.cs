@@ -37,8 +37,8 @@ namespace SerialCom_Test.Tests
 
         /// <summary>
         /// On the shipped board state (a target at 140 mm): START shows the range frame by frame
-        /// until STOP; offset calibration to 100 mm gives -40 in the short labels; crosstalk
-        /// calibration shows the measured rate.
+        /// until STOP; offset calibration to 100 mm (an empty target box refused first) gives -40 in
+        /// the short labels; crosstalk calibration shows the measured rate.
         /// </summary>
         [Fact]
         public void UserWindowMeasuresAndCalibrates()
